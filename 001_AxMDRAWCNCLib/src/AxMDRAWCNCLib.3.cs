@@ -1,9 +1,9 @@
 /*
  * Wraps a COM drawing control in a Windows Forms AxHost so it can be placed on a form.
- * AttachInterfaces stores the control's interface in ocx. CreateSink then connects an event
+ * AttachInterfaces stores the control's interface in control. CreateSink then connects an event
  * multicaster to the control's event connection point, and DetachSink later breaks that link
- * through the stored cookie. ZoomWindow, InsertImage and GetReal call ocx directly and throw
- * InvalidActiveXStateException while ocx is null. The internal RaiseOn methods pass a sender and
+ * through the stored cookie. ZoomWindow, InsertImage and GetReal call control directly and throw
+ * InvalidActiveXStateException while control is null. The internal RaiseOn methods pass a sender and
  * an argument object to whichever handler field is set; each argument type below is a set of
  * public fields with a matching delegate type.
  */
@@ -23,14 +23,14 @@ namespace AxMDRAWCNCLib
     /// </summary>
     public virtual System.Int16 ZoomWindow(double p0_x, double p0_y, double p1_x, double p1_y)
     {
-      // ocx is assigned only in AttachInterfaces, so before the control exists, or if that cast
+      // control is assigned only in AttachInterfaces, so before the control exists, or if that cast
       // failed, the call stops here with InvalidActiveXStateException rather than a
       // NullReferenceException.
-      if ((this.ocx == null))
+      if ((this.control == null))
       {
         throw new AxHost.InvalidActiveXStateException("ZoomWindow", AxHost.ActiveXInvokeKind.MethodInvoke);
       }
-      System.Int16 returnValue = ((System.Int16)(this.ocx.ZoomWindow(p0_x, p0_y, p1_x, p1_y)));
+      System.Int16 returnValue = ((System.Int16)(this.control.ZoomWindow(p0_x, p0_y, p1_x, p1_y)));
       return returnValue;
     }
     /// <summary>
@@ -40,11 +40,11 @@ namespace AxMDRAWCNCLib
     /// </summary>
     public virtual System.Int32 InsertImage(string file_name, double px, double py, double angle)
     {
-      if ((this.ocx == null))
+      if ((this.control == null))
       {
         throw new AxHost.InvalidActiveXStateException("InsertImage", AxHost.ActiveXInvokeKind.MethodInvoke);
       }
-      System.Int32 returnValue = ((System.Int32)(this.ocx.InsertImage(file_name, px, py, angle)));
+      System.Int32 returnValue = ((System.Int32)(this.control.InsertImage(file_name, px, py, angle)));
       return returnValue;
     }
     /// <summary>
@@ -53,15 +53,15 @@ namespace AxMDRAWCNCLib
     /// </summary>
     public virtual System.Double GetReal(int object_id, MDRAWCNCLib.REAL_OPTION item_id)
     {
-      if ((this.ocx == null))
+      if ((this.control == null))
       {
         throw new AxHost.InvalidActiveXStateException("GetReal", AxHost.ActiveXInvokeKind.MethodInvoke);
       }
-      System.Double returnValue = ((System.Double)(this.ocx.GetReal(object_id, item_id)));
+      System.Double returnValue = ((System.Double)(this.control.GetReal(object_id, item_id)));
       return returnValue;
     }
     /// <summary>
-    /// Needs ocx, so it only works after AttachInterfaces has set it; any failure is caught and
+    /// Needs control, so it only works after AttachInterfaces has set it; any failure is caught and
     /// reported through Debug.Fail rather than thrown to the form.
     /// </summary>
     protected override void CreateSink()
@@ -71,7 +71,7 @@ namespace AxMDRAWCNCLib
         // The multicaster must exist before the cookie is built, because the cookie registers it
         // with the control as the receiver of _DMdrawCncEvents calls.
         this.eventMulticaster = new AxMdrawCncEventMulticaster(this);
-        this.cookie = new AxHost.ConnectionPointCookie(this.ocx, this.eventMulticaster, typeof(MDRAWCNCLib._DMdrawCncEvents));
+        this.cookie = new AxHost.ConnectionPointCookie(this.control, this.eventMulticaster, typeof(MDRAWCNCLib._DMdrawCncEvents));
       }
       catch (System.Exception __ex)
       {
@@ -94,17 +94,17 @@ namespace AxMDRAWCNCLib
       }
     }
     /// <summary>
-    /// Fetches the control's object through GetOcx and keeps it as ocx. Every method above tests
-    /// ocx before calling it, and CreateSink passes it to the cookie.
+    /// Fetches the control's object through GetOcx and keeps it as control. Every method above tests
+    /// control before calling it, and CreateSink passes it to the cookie.
     /// </summary>
     protected override void AttachInterfaces()
     {
       try
       {
         // If the object does not support _DMdrawCnc, the cast throws, the catch swallows the
-        // exception and ocx is not assigned, so later method calls fail with
+        // exception and control is not assigned, so later method calls fail with
         // InvalidActiveXStateException.
-        this.ocx = ((MDRAWCNCLib._DMdrawCnc)(this.GetOcx()));
+        this.control = ((MDRAWCNCLib._DMdrawCnc)(this.GetOcx()));
       }
       catch (System.Exception __ex)
       {
@@ -112,31 +112,31 @@ namespace AxMDRAWCNCLib
       }
     }
     /// <summary>
-    /// Forwards the sender and arguments unchanged to a only when a is not null; when a is null the
+    /// Forwards the sender and arguments unchanged to mouseDownHandler only when it is set; otherwise the
     /// call does nothing and the event is dropped.
     /// </summary>
     internal void RaiseOnMouseDownEvent(object sender, _DMdrawCncEvents_MouseDownEvent e)
     {
-      if ((this.a != null))
+      if ((this.mouseDownHandler != null))
       {
-        this.a(sender, e);
+        this.mouseDownHandler(sender, e);
       }
     }
     /// <summary>
-    /// Same check-then-call pattern as mouse down, using b with the mouse-move argument type.
+    /// Same check-then-call pattern as mouse down, using mouseMoveHandler with the mouse-move argument type.
     /// </summary>
     internal void RaiseOnMouseMoveEvent(object sender, _DMdrawCncEvents_MouseMoveEvent e)
     {
-      if ((this.b != null))
+      if ((this.mouseMoveHandler != null))
       {
-        this.b(sender, e);
+        this.mouseMoveHandler(sender, e);
       }
     }
     internal void RaiseOnMouseUpEvent(object sender, _DMdrawCncEvents_MouseUpEvent e)
     {
-      if ((this.c != null))
+      if ((this.mouseUpHandler != null))
       {
-        this.c(sender, e);
+        this.mouseUpHandler(sender, e);
       }
     }
     /// <summary>
@@ -145,23 +145,23 @@ namespace AxMDRAWCNCLib
     /// </summary>
     internal void RaiseOnKeyDownEvent(object sender, _DMdrawCncEvents_KeyDownEvent e)
     {
-      if ((this.d != null))
+      if ((this.keyDownHandler != null))
       {
-        this.d(sender, e);
+        this.keyDownHandler(sender, e);
       }
     }
     internal void RaiseOnKeyPressEvent(object sender, _DMdrawCncEvents_KeyPressEvent e)
     {
-      if ((this.f != null))
+      if ((this.keyPressHandler != null))
       {
-        this.f(sender, e);
+        this.keyPressHandler(sender, e);
       }
     }
     internal void RaiseOnKeyUpEvent(object sender, _DMdrawCncEvents_KeyUpEvent e)
     {
-      if ((this.g != null))
+      if ((this.keyUpHandler != null))
       {
-        this.g(sender, e);
+        this.keyUpHandler(sender, e);
       }
     }
     /// <summary>
@@ -170,9 +170,9 @@ namespace AxMDRAWCNCLib
     /// </summary>
     internal void RaiseOnDblClick(object sender, System.EventArgs e)
     {
-      if ((this.h != null))
+      if ((this.dblClickHandler != null))
       {
-        this.h(sender, e);
+        this.dblClickHandler(sender, e);
       }
     }
     /// <summary>
@@ -180,23 +180,23 @@ namespace AxMDRAWCNCLib
     /// </summary>
     internal void RaiseOnDoEventOK(object sender, _DMdrawCncEvents_DoEventOKEvent e)
     {
-      if ((this.i != null))
+      if ((this.doEventOKHandler != null))
       {
-        this.i(sender, e);
+        this.doEventOKHandler(sender, e);
       }
     }
     internal void RaiseOnOpEvent(object sender, _DMdrawCncEvents_OpEventEvent e)
     {
-      if ((this.j != null))
+      if ((this.opEventHandler != null))
       {
-        this.j(sender, e);
+        this.opEventHandler(sender, e);
       }
     }
     internal void RaiseOnAcceleratorKeyEvent(object sender, _DMdrawCncEvents_AcceleratorKeyEvent e)
     {
-      if ((this.k != null))
+      if ((this.acceleratorKeyHandler != null))
       {
-        this.k(sender, e);
+        this.acceleratorKeyHandler(sender, e);
       }
     }
     /// <summary>
@@ -204,30 +204,30 @@ namespace AxMDRAWCNCLib
     /// </summary>
     internal void RaiseOnDragEnterEx(object sender, _DMdrawCncEvents_DragEnterExEvent e)
     {
-      if ((this.l != null))
+      if ((this.dragEnterExHandler != null))
       {
-        this.l(sender, e);
+        this.dragEnterExHandler(sender, e);
       }
     }
     internal void RaiseOnDragOverEx(object sender, _DMdrawCncEvents_DragOverExEvent e)
     {
-      if ((this.m != null))
+      if ((this.dragOverExHandler != null))
       {
-        this.m(sender, e);
+        this.dragOverExHandler(sender, e);
       }
     }
     internal void RaiseOnDragLeaveEx(object sender, _DMdrawCncEvents_DragLeaveExEvent e)
     {
-      if ((this.n != null))
+      if ((this.dragLeaveExHandler != null))
       {
-        this.n(sender, e);
+        this.dragLeaveExHandler(sender, e);
       }
     }
     internal void RaiseOnDragDropEx(object sender, _DMdrawCncEvents_DragDropExEvent e)
     {
-      if ((this.o != null))
+      if ((this.dragDropExHandler != null))
       {
-        this.o(sender, e);
+        this.dragDropExHandler(sender, e);
       }
     }
     /// <summary>
@@ -236,37 +236,37 @@ namespace AxMDRAWCNCLib
     /// </summary>
     internal void RaiseOnBeforeSave(object sender, _DMdrawCncEvents_BeforeSaveEvent e)
     {
-      if ((this.p != null))
+      if ((this.beforeSaveHandler != null))
       {
-        this.p(sender, e);
+        this.beforeSaveHandler(sender, e);
       }
     }
     internal void RaiseOnAfterSave(object sender, _DMdrawCncEvents_AfterSaveEvent e)
     {
-      if ((this.q != null))
+      if ((this.afterSaveHandler != null))
       {
-        this.q(sender, e);
+        this.afterSaveHandler(sender, e);
       }
     }
     internal void RaiseOnGetNcData(object sender, _DMdrawCncEvents_GetNcDataEvent e)
     {
-      if ((this.r != null))
+      if ((this.getNcDataHandler != null))
       {
-        this.r(sender, e);
+        this.getNcDataHandler(sender, e);
       }
     }
     internal void RaiseOnDeleteQuaer(object sender, _DMdrawCncEvents_DeleteQuaerEvent e)
     {
-      if ((this.s != null))
+      if ((this.deleteQuaerHandler != null))
       {
-        this.s(sender, e);
+        this.deleteQuaerHandler(sender, e);
       }
     }
     internal void RaiseOnMenuEvent(object sender, _DMdrawCncEvents_MenuEventEvent e)
     {
-      if ((this.t != null))
+      if ((this.menuEventHandler != null))
       {
-        this.t(sender, e);
+        this.menuEventHandler(sender, e);
       }
     }
     /// <summary>
@@ -274,23 +274,23 @@ namespace AxMDRAWCNCLib
     /// </summary>
     internal void RaiseOnOnPaint(object sender, _DMdrawCncEvents_OnPaintEvent e)
     {
-      if ((this.u != null))
+      if ((this.onPaintHandler != null))
       {
-        this.u(sender, e);
+        this.onPaintHandler(sender, e);
       }
     }
     internal void RaiseOnAfterMouseUp(object sender, _DMdrawCncEvents_AfterMouseUpEvent e)
     {
-      if ((this.v != null))
+      if ((this.afterMouseUpHandler != null))
       {
-        this.v(sender, e);
+        this.afterMouseUpHandler(sender, e);
       }
     }
     internal void RaiseOnAfterDraw(object sender, _DMdrawCncEvents_AfterDrawEvent e)
     {
-      if ((this.w != null))
+      if ((this.afterDrawHandler != null))
       {
-        this.w(sender, e);
+        this.afterDrawHandler(sender, e);
       }
     }
     /// <summary>
@@ -299,16 +299,16 @@ namespace AxMDRAWCNCLib
     /// </summary>
     internal void RaiseOnPostPrint(object sender, _DMdrawCncEvents_PostPrintEvent e)
     {
-      if ((this.z != null))
+      if ((this.postPrintHandler != null))
       {
-        this.z(sender, e);
+        this.postPrintHandler(sender, e);
       }
     }
     internal void RaiseOnPostPrintEmpty(object sender, _DMdrawCncEvents_PostPrintEmptyEvent e)
     {
-      if ((this.aa != null))
+      if ((this.postPrintEmptyHandler != null))
       {
-        this.aa(sender, e);
+        this.postPrintEmptyHandler(sender, e);
       }
     }
     /// <summary>
@@ -317,16 +317,16 @@ namespace AxMDRAWCNCLib
     /// </summary>
     internal void RaiseOnMouseWheelEX(object sender, _DMdrawCncEvents_MouseWheelEXEvent e)
     {
-      if ((this.ab != null))
+      if ((this.mouseWheelExHandler != null))
       {
-        this.ab(sender, e);
+        this.mouseWheelExHandler(sender, e);
       }
     }
     internal void RaiseOnAfterMouseDown(object sender, _DMdrawCncEvents_AfterMouseDownEvent e)
     {
-      if ((this.ac != null))
+      if ((this.afterMouseDownHandler != null))
       {
-        this.ac(sender, e);
+        this.afterMouseDownHandler(sender, e);
       }
     }
   }

@@ -258,6 +258,12 @@ namespace MDRAWCNCLib
     [Guid("5753CDC1-01E6-422C-9E5D-5FED90525A87"), ComImport, TypeLibType((short) 0x1000), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface IAsPt
     {
+        [DispId(1)]
+        double x { get; set; }
+        [DispId(2)]
+        double y { get; set; }
+        [DispId(3)]
+        double z { get; set; }
         [DispId(6), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         double Distance(double ptx, double pty);
         [DispId(5), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]

@@ -1788,12 +1788,12 @@ namespace MDRAWCNCLib
         }
         
         /// <summary>
-        /// Runs the Finalize cleanup at once, then tells the garbage collector not to run the
+        /// Runs the finalizer's cleanup at once, then tells the garbage collector not to run the
         /// finalizer for this instance later, so the collector does not repeat that cleanup.
         /// </summary>
         public void Dispose()
         {
-            this.Finalize();
+            this.Release();
             System.GC.SuppressFinalize(this);
         }
     }

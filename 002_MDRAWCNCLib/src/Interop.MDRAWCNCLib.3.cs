@@ -29,6 +29,15 @@ namespace MDRAWCNCLib {
     [System.Runtime.InteropServices.Guid("1C0C4FE1-272F-490F-953C-2320FAB4CA99")]
     [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class AsPtClass : IAsPt, AsPt {
+        [System.Runtime.InteropServices.DispId(1)]
+        public virtual extern double x { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)] set; }
+        
+        [System.Runtime.InteropServices.DispId(2)]
+        public virtual extern double y { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)] set; }
+        
+        [System.Runtime.InteropServices.DispId(3)]
+        public virtual extern double z { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)] set; }
+        
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime), System.Runtime.InteropServices.DispId(4)]
         public virtual extern void ScreenToDrawing();
         
@@ -301,6 +310,37 @@ namespace MDRAWCNCLib {
         BUTTON_DRAG = 81,
         BUTTON_OLE = 82,
         BUTTON_IMAGE_HATCH = 83,
+        ID_BTN_NEW = 1,
+        CmdPan = 6,
+        CmdZoomSel = 8,
+        CmdZoomView = 9,
+        ID_BTN_DOC_LAYERMAN = 13,
+        ID_BTN_MEASUREMENT = 16,
+        ID_BTN_ARRAY = 34,
+        CmdArray = 34,
+        ID_BTN_MOVEM = 35,
+        ID_BTN_CAD_ROTATE = 36,
+        ID_BTN_SCALEM = 37,
+        ID_BTN_CPYP = 41,
+        ID_BTN_CAD_POINT = 52,
+        ID_BTN_CAD_LINE = 53,
+        ID_BTN_CAD_POLYLINE = 54,
+        ID_BTN_CAD_CENTERR = 56,
+        ID_BTN_CAD_THREECIRCLE = 57,
+        ID_BTN_CAD_CENTERC = 58,
+        ID_BTN_CAD_THREEARCS = 59,
+        ID_BTN_CAD_THREEQARCS = 60,
+        ID_BTN_CAD_RECTANGLE = 63,
+        ID_BTN_CAD_CORNER = 64,
+        ID_BTN_CAD_PARALLEL = 65,
+        ID_BTN_CAD_RADIUS = 66,
+        ID_BTN_CAD_DIAMETER = 67,
+        ID_BTN_CAD_ANGLE = 68,
+        ID_BTN_PUT_TEXT = 70,
+        ID_BTN_CAD_BREAK = 74,
+        ID_BTN_CAD_TRIM = 75,
+        ID_BTN_CAD_EXTEND = 76,
+        MDRAW_PLUGIN_CHTXXD_SHOW_HOLESET = 100,
     }
     
     [System.Runtime.InteropServices.Guid("A078F3C6-21C7-4699-93A8-42A4612E02FB")]
@@ -325,5 +365,9 @@ namespace MDRAWCNCLib {
         COOR_SCREEN = 0,
         COOR_DRAWING = 1,
         IC_ZRO = 786163455,
+    }
+    
+    public enum CONST {
+        ID_ALL = -1,
     }
 }

@@ -12,6 +12,82 @@ namespace MDRAWCNCLib
     [ComSourceInterfaces("MDRAWCNCLib._DMdrawCncEvents\0\0")]
     public class MdrawCncClass : _DMdrawCnc, MdrawCnc, _DMdrawCncEvents_Event
     {
+        [DispId(2)]
+        public virtual extern short DisplayClientEdge { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(8)]
+        public virtual extern string AppTitle { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(9)]
+        public virtual extern string Passord { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(10)]
+        public virtual extern string EventString { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(14)]
+        public virtual extern string SavePath { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(15)]
+        public virtual extern uint BackColor { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(16)]
+        public virtual extern bool DisplayCreateBar { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(18)]
+        public virtual extern int UseEvents { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(21)]
+        public virtual extern string TempImageFileName { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(1)]
+        public virtual extern short DisplayBorderStyle { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(3)]
+        extern bool _DMdrawCnc.AcceleratorKey { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(4)]
+        public virtual extern short DisplayPaperSpace { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(5)]
+        public virtual extern short DisplayModelSpace { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(6)]
+        public virtual extern string OpenPath { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(7)]
+        public virtual extern bool DisplayMDrawLib { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(11)]
+        public virtual extern string EventStringEx { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(12)]
+        public virtual extern int EventState { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(13)]
+        public virtual extern string DocumentName { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(17)]
+        public virtual extern bool DisplayStandardBar { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(19)]
+        public virtual extern bool DisplayModifyBar { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(20)]
+        public virtual extern bool DisplayControlBar { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(22)]
+        public virtual extern short DisplayRuler { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(23)]
+        public virtual extern bool DisplayScroll { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(24)]
+        public virtual extern short DisplaySheetsWnd { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+
+        public virtual extern event _DMdrawCncEvents_MouseDownEventHandler MouseDown;
+        public virtual extern event _DMdrawCncEvents_MouseMoveEventHandler MouseMove;
+        public virtual extern event _DMdrawCncEvents_MouseUpEventHandler MouseUp;
+        public virtual extern event _DMdrawCncEvents_KeyDownEventHandler KeyDown;
+        public virtual extern event _DMdrawCncEvents_KeyPressEventHandler KeyPress;
+        public virtual extern event _DMdrawCncEvents_KeyUpEventHandler KeyUp;
+        public virtual extern event _DMdrawCncEvents_DblClickEventHandler DblClick;
+        public virtual extern event _DMdrawCncEvents_DoEventOKEventHandler DoEventOK;
+        public virtual extern event _DMdrawCncEvents_OpEventEventHandler OpEvent;
+        public virtual extern event _DMdrawCncEvents_AcceleratorKeyEventHandler AcceleratorKey;
+        public virtual extern event _DMdrawCncEvents_DragEnterExEventHandler DragEnterEx;
+        public virtual extern event _DMdrawCncEvents_DragOverExEventHandler DragOverEx;
+        public virtual extern event _DMdrawCncEvents_DragLeaveExEventHandler DragLeaveEx;
+        public virtual extern event _DMdrawCncEvents_DragDropExEventHandler DragDropEx;
+        public virtual extern event _DMdrawCncEvents_BeforeSaveEventHandler BeforeSave;
+        public virtual extern event _DMdrawCncEvents_AfterSaveEventHandler AfterSave;
+        public virtual extern event _DMdrawCncEvents_GetNcDataEventHandler GetNcData;
+        public virtual extern event _DMdrawCncEvents_DeleteQuaerEventHandler DeleteQuaer;
+        public virtual extern event _DMdrawCncEvents_MenuEventEventHandler MenuEvent;
+        public virtual extern event _DMdrawCncEvents_OnPaintEventHandler OnPaint;
+        public virtual extern event _DMdrawCncEvents_AfterMouseUpEventHandler AfterMouseUp;
+        public virtual extern event _DMdrawCncEvents_AfterDrawEventHandler AfterDraw;
+        public virtual extern event _DMdrawCncEvents_PostPrintEventHandler PostPrint;
+        public virtual extern event _DMdrawCncEvents_PostPrintEmptyEventHandler PostPrintEmpty;
+        public virtual extern event _DMdrawCncEvents_MouseWheelEXEventHandler MouseWheelEX;
+        public virtual extern event _DMdrawCncEvents_AfterMouseDownEventHandler AfterMouseDown;
+
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(25)]
         public virtual extern int CreateArc([MarshalAs(UnmanagedType.R8)] [In] double center_x, [MarshalAs(UnmanagedType.R8)] [In] double center_y, [MarshalAs(UnmanagedType.R8)] [In] double radius, [MarshalAs(UnmanagedType.R8)] [In] double start_angle, [MarshalAs(UnmanagedType.R8)] [In] double end_angle);

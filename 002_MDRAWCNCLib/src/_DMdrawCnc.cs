@@ -10,6 +10,54 @@ namespace MDRAWCNCLib
     [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
     public interface _DMdrawCnc
     {
+        [DispId(2)]
+        short DisplayClientEdge { get; set; }
+        [DispId(8)]
+        string AppTitle { get; set; }
+        [DispId(9)]
+        string Passord { get; set; }
+        [DispId(10)]
+        string EventString { get; set; }
+        [DispId(14)]
+        string SavePath { get; set; }
+        [DispId(15)]
+        uint BackColor { get; set; }
+        [DispId(16)]
+        bool DisplayCreateBar { get; set; }
+        [DispId(18)]
+        int UseEvents { get; set; }
+        [DispId(21)]
+        string TempImageFileName { get; set; }
+        [DispId(1)]
+        short DisplayBorderStyle { get; set; }
+        [DispId(3)]
+        bool AcceleratorKey { get; set; }
+        [DispId(4)]
+        short DisplayPaperSpace { get; set; }
+        [DispId(5)]
+        short DisplayModelSpace { get; set; }
+        [DispId(6)]
+        string OpenPath { get; set; }
+        [DispId(7)]
+        bool DisplayMDrawLib { get; set; }
+        [DispId(11)]
+        string EventStringEx { get; set; }
+        [DispId(12)]
+        int EventState { get; set; }
+        [DispId(13)]
+        string DocumentName { get; set; }
+        [DispId(17)]
+        bool DisplayStandardBar { get; set; }
+        [DispId(19)]
+        bool DisplayModifyBar { get; set; }
+        [DispId(20)]
+        bool DisplayControlBar { get; set; }
+        [DispId(22)]
+        short DisplayRuler { get; set; }
+        [DispId(23)]
+        bool DisplayScroll { get; set; }
+        [DispId(24)]
+        short DisplaySheetsWnd { get; set; }
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(25)]
         int CreateArc(double center_x, double center_y, double radius, double start_angle, double end_angle);
