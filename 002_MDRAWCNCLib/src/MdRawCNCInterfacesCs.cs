@@ -170,7 +170,10 @@ namespace MDRAWCNCLib
         LONG_SELECT_FLAG = -278,
         LONG_HOLE_TYPE = -2001,
         LONG_CNC_SPEED = -2002,
-        LONG_CNC_SPEED1 = -2003
+        LONG_CNC_SPEED1 = -2003,
+        OP_GET_DRILL_OP = -2101,
+        OP_GET_DRILL_INDEX = -2102,
+        OP_GET_DRILL_ID = -2001,
     }
 
     [Guid("726DB1CF-FFCF-435A-980A-799A7E0BC10C")]

@@ -121,5 +121,8 @@ namespace MDRAWCNCLib
         REAL_POLYLINE_BIAOGAO = -159,
         
         REAL_HOLE_DIAMETER = -1001,
+        OP_GET_KNIFE_SIZE = -1101,
+        OP_GET_DEEP = -1102,
+        OP_GET_Zpos = -1103,
     }
 }

@@ -79,5 +79,7 @@ namespace MDRAWCNCLib
         STRING_CNC_NAME = -3002,
         
         STRING_CNC_NOTE = -3003,
+        OP_GET_PRESET_NAME = -3101,
+        OP_GET_ANDRIL_GROUP_NAME = -3102,
     }
 }

@@ -356,6 +356,24 @@ namespace CalroRel
         alarm_msg[] alarm_msgs = new alarm_msg[600];
         #endregion
 
+        public enum Ban_Data_Type { Ban, Yuncheng, Mpr, Huaguang }
+
+        public enum Cmd_Index_No { Begin, DrillSeting, None, CreateBan }
+
+        /// <summary>The modifier flags that RegisterHotKey takes.</summary>
+        [Flags]
+        public enum KeyModifiers { None = 0, Alt = 1, Control = 2, Shift = 4, Windows = 8 }
+
+        /// <summary>One alarm message and the PLC register value that raises it.</summary>
+        public class alarm_msg
+        {
+            public string msg;
+            public int regno;
+            public int regval;
+        }
+
+        string machine_code = "";
+
         //设置文件类型
         void init_data_type_list()
         {

@@ -1,0 +1,32 @@
+using System;
+using System.Windows.Forms;
+
+namespace CalroRel
+{
+    public partial class MachineSettingForm : Form
+    {
+        public MainForm m_MainForm;
+
+        public MachineSettingForm()
+        {
+            InitializeComponent();
+        }
+
+        private void MachineSettingForm_Load(object sender, EventArgs e)
+        {
+            AxMDRAWCNCLib.AxMdrawCnc cnc = m_MainForm.axMdrawCnc1;
+            textBox_name.Text = cnc.Run("GetCncMachineInfo", "Name");
+            textBox_code.Text = cnc.Run("GetCncMachineInfo", "Code");
+            // Machine real 25 is the exit direction: 0 front, 1 back, 2 auto.
+            string flag = cnc.Run("GetMachineReal", "25").Trim();
+            if (flag == "0" || flag == "1" || flag == "2")
+                comboBox_exit.SelectedIndex = int.Parse(flag);
+        }
+
+        private void button_ok_Click(object sender, EventArgs e)
+        {
+            if (comboBox_exit.SelectedIndex >= 0)
+                m_MainForm.axMdrawCnc1.Run("SetMachineReal", "25:" + comboBox_exit.SelectedIndex);
+        }
+    }
+}
