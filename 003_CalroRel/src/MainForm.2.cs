@@ -781,7 +781,7 @@ namespace CalroRel
 				// rounded to two places.
 				sub_items[6] =pt1.x.ToString("0.0") + "," 
 					+ pt1.y.ToString("0.0") + "," 
-					+ Math.Round(pt2.z,2);
+					+ Math.Round(pt1.z,2);
 				sub_items[7] =pt2.x.ToString("0.0") + "," 
 					+ pt2.y.ToString("0.0") + "," 
 					+ Math.Round(pt2.z,2);

@@ -1034,13 +1034,13 @@ namespace CalroRel
 		}
 		
 		/// <summary>
-		/// A linear search for an entry that matches both the register number and its value; it
-		/// returns an empty string when none matches.
+		/// A linear search, over the entries read_alarm_msgs filled, for one that matches both the
+		/// register number and its value; it returns an empty string when none matches.
 		/// </summary>
 		public string get_alarm_msg(int regindex, int val)
 		{
 			int len = alarm_msgs.Length;
-			for (int i = 0; i < len; i++)
+			for (int i = 0; i < len && alarm_msgs[i] != null; i++)
 			{
 				if (regindex == alarm_msgs[i].regno && val == alarm_msgs[i].regval)
 				{

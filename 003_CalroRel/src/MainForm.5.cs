@@ -2286,6 +2286,7 @@ namespace CalroRel
             this.ToolStripMenuItemOpenDir.Name = "ToolStripMenuItemOpenDir";
             this.ToolStripMenuItemOpenDir.Size = new Size(168, 24);
             this.ToolStripMenuItemOpenDir.Text = "打开目录";
+            this.ToolStripMenuItemOpenDir.Click += new EventHandler(this.OpenDirToolStripMenuItem_Click);
             // 
             // ToolStripMenuItem_makecut
             // 

@@ -451,10 +451,21 @@ namespace CalroRel
             // Fills ZuijinFnameList at startup. save_zuijin_file_list writes it back when the form
             // closes.
             load_zuijin_file_list();
+
+            m_twodimcode_dlg = new TwoDimCodeFrm();
+            m_twodimcode_dlg.Owner = this;
+
+            // F1 to F12 reach WndProc as hot keys; user32 exists only on Windows.
+            if (Environment.OSVersion.Platform == PlatformID.Win32NT)
+                for (Keys k = Keys.F1; k <= Keys.F12; k++)
+                    RegisterHotKey(Handle, (int)k, KeyModifiers.None, k);
         }
 
         private void MainForm_FormClosed(object sender, FormClosedEventArgs e)
         {
+            if (Environment.OSVersion.Platform == PlatformID.Win32NT)
+                for (Keys k = Keys.F1; k <= Keys.F12; k++)
+                    UnregisterHotKey(Handle, (int)k);
 
             // Saves the recent list first, then copies the path and column widths into
             // Settings.Default. None of these values reach disk until Save() runs at the end.
