@@ -173,7 +173,7 @@ namespace MDRAWCNCLib
         LONG_CNC_SPEED1 = -2003,
         OP_GET_DRILL_OP = -2101,
         OP_GET_DRILL_INDEX = -2102,
-        OP_GET_DRILL_ID = -2001,
+        OP_GET_DRILL_ID = -2103,
     }
 
     [Guid("726DB1CF-FFCF-435A-980A-799A7E0BC10C")]
