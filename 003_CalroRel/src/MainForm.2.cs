@@ -1025,7 +1025,7 @@ namespace CalroRel
 
             if (this.folderBrowserDialog1.ShowDialog() == System.Windows.Forms.DialogResult.OK)
             {
-                this.m_cur_path = this.folderBrowserDialog1.SelectedPath;
+                this.m_cur_path = this.folderBrowserDialog1.SelectedPath + "\\";
                 // 用户等待光标 
                 this.Cursor = System.Windows.Forms.Cursors.WaitCursor;
                 //遍历文件夹内容

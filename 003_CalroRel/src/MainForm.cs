@@ -630,11 +630,11 @@ namespace CalroRel
         /// <returns>文件夹名</returns>
         protected string GetPathName(string stringPath)
         {
-            // Splits on backslash only and returns the last piece. For example, C:\ass\aa\bb\b
-            // gives b, and a string without a backslash comes back whole.
+            // Splits on either separator and returns the last piece. For example, C:\ass\aa\bb\b
+            // gives b, and a string without a separator comes back whole.
             string FilePath = stringPath;
             string[] strPathSplit;
-            char[] SplitChars = new char[] { '\\' };
+            char[] SplitChars = new char[] { '\\', '/' };
             strPathSplit = FilePath.Split(SplitChars);
             int SplitLength = strPathSplit.Length;
             return strPathSplit[SplitLength - 1];
