@@ -415,7 +415,7 @@ namespace AxMDRAWCNCLib
                 g.DrawLine(pen, a, b);
                 g.DrawEllipse(pen, a.X - r, a.Y - r, 2 * r, 2 * r);
             }
-            g.DrawString(this.DocumentName + "   " + this.command + "   zoom " + this.zoom.ToString("0.###"), this.Font, Brushes.Black, 2, 2);
+            g.DrawString(this.DocumentName + "   " + this.command + "   zoom " + this.zoom.ToString("0.###") + (this.simulation ? "   simulation" : ""), this.Font, Brushes.Black, 2, 2);
         }
 
         protected override void OnPaint(PaintEventArgs e) => this.Draw(e.Graphics);

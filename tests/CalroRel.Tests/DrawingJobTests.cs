@@ -269,7 +269,7 @@ namespace CalroRel.Tests
         }
 
         [Fact]
-        public void Job20_TheControlMovesWithTheMainTabAndThePathTabHidesTheRuler()
+        public void Job20_TheControlMovesWithTheMainTabAndThePathTabTurnsSimulationOn()
         {
             var tabs = f.Get<TabControl>("tabControl_main");
             IntPtr shown = tabs.Handle;
@@ -280,6 +280,9 @@ namespace CalroRel.Tests
             tabs.SelectedIndex = 2;
             Assert.Same(f.Get<TabPage>("tabPage_3droad"), Ax.Parent);
             Assert.Equal(0, Ax.DisplayRuler);
+            byte[] on = Shot(() => { });
+            Assert.NotEqual(on, Shot(() => Ax.Run("cnc_simulation", "off")));
+            Assert.Equal(on, Shot(() => Ax.Run("cnc_simulation", "on")));
             tabs.SelectedIndex = 0;
             Assert.Same(f.Get<TabPage>("tabPage_main"), Ax.Parent);
         }

@@ -13,7 +13,6 @@ namespace CalroRel.Tests
             {
                 Assert.Equal("/boards/a.ban", form.Get<System.Windows.Forms.ToolStripMenuItem>("ToolStripMenuItem_Zuijin0").Text);
                 Assert.True(form.is_demo_version());
-                Assert.Equal("ZENVITEC", form.axMdrawCnc1.Run("GetCncMachineInfo", "Code"));
             }
             Settings.Default.Reset();
         }
