@@ -521,7 +521,7 @@ namespace CalroRel
             // The application exits only on OK; Cancel or closing the box does nothing.
             DialogResult dr = MessageBox.Show("是否要退出软件？", "", MessageBoxButtons.OKCancel);
             if (dr == DialogResult.OK)
-                Application.Exit();
+                Close();
         }
 
         private void 最近文件0ToolStripMenuItem_Click(object sender, EventArgs e)

@@ -401,7 +401,7 @@ namespace CalroRel
                 // of the tick is skipped.
                 if (this.stw.Elapsed.TotalSeconds >= (double)this.demo_time)
                 {
-                    Application.Exit();
+                    this.Close();
                     return;
                 }
             }

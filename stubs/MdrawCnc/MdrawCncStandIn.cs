@@ -4,7 +4,8 @@
 // Its own .ban form is plain text: a first line "width,height,thickness,note,title", then one
 // object a line "typeid,x1,y1,z1,x2,y2,z2,diameter,depth,preset,group" (typeid 100 vertical,
 // 200 to 500 side faces, 700 mill, 800 slot, 1000 back). Any other file, or a "folder\*.ext"
-// pattern, opens as a board with no objects. machine.ini beside the program holds key=value lines.
+// pattern, opens as a board with no objects; a pattern then reports its folder as temp_ban_path.
+// machine.ini beside the program holds key=value lines.
 namespace AxMDRAWCNCLib
 {
     using System;
@@ -108,6 +109,10 @@ namespace AxMDRAWCNCLib
             this.Invalidate();
             this.Sink.DoEventOK("openfile", filename);
             this.Sink.DoEventOK("ban_size", this.w + "*" + this.h + "*" + this.t);
+            if (filename.Contains("*"))
+            {
+                this.Sink.DoEventOK("temp_ban_path", filename.Substring(0, cut + 1));
+            }
         }
 
         public short NewFile(string fname)
@@ -141,7 +146,10 @@ namespace AxMDRAWCNCLib
                     {
                         this.Draw(g);
                     }
-                    bmp.Save(fname, ImageFormat.Jpeg);
+                    using (FileStream file = File.Create(fname))
+                    {
+                        bmp.Save(file, ImageFormat.Jpeg);
+                    }
                 }
             }
             this.Sink.DoEventOK("savefile", fname);

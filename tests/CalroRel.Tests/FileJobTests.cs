@@ -73,6 +73,21 @@ namespace CalroRel.Tests
         }
 
         [Fact]
+        public void Job4MprFolderListsItsMprFilesAndBoards()
+        {
+            string dir = TestForm.TempDir();
+            File.WriteAllText(dir + "a.mpr", "");
+            File.WriteAllText(dir + "b.mpr", "");
+            TestForm.WriteBan(dir, "c");
+            using (var form = new TestForm())
+            {
+                form.m_data_type = MainForm.Ban_Data_Type.Mpr;
+                form.axMdrawCnc1.OpenFile(dir.TrimEnd('/') + "\\*.mpr");
+                Assert.Equal(new[] { "a.mpr", "b.mpr", "c.ban" }, form.FnameListView1.Items.Cast<ListViewItem>().Select(r => r.Text).OrderBy(n => n));
+            }
+        }
+
+        [Fact]
         public void Job5PickedBoardOpensIsAnalysedAndHighlighted()
         {
             string dir = TestForm.TempDir();

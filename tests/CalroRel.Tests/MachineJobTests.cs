@@ -195,7 +195,7 @@ namespace CalroRel.Tests
         }
 
         [Fact]
-        public void CloseSavesTheFolderColumnWidthsAndRecentList()
+        public void Job24DemoTimedEndClosesAndSavesTheFolderColumnWidthsAndRecentList()
         {
             try
             {
@@ -204,7 +204,10 @@ namespace CalroRel.Tests
                     form.m_cur_path = "/boards/";
                     form.FnameListView1.Columns[0].Width = 123;
                     form.Call("add_fname_to_zuijinlist", "/boards/a.ban");
-                    form.Call("OnFormClosed", new FormClosedEventArgs(CloseReason.UserClosing));
+                    IntPtr window = form.Handle;
+                    form.Set("demo_time", 0);
+                    form.Call("timer1_Tick", null, EventArgs.Empty);
+                    Assert.True(form.IsDisposed);
                 }
                 Settings.Default.Reload();
                 Assert.Equal("/boards/", Settings.Default.CurrentPathName);
