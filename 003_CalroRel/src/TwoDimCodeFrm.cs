@@ -18,7 +18,7 @@ namespace CalroRel
         {
             if (e.KeyCode != Keys.Return)
                 return;
-            MainForm main = Owner as MainForm ?? (MainForm)Application.OpenForms["MainForm"];
+            MainForm main = (MainForm)Owner;
             main.axMdrawCnc1.OpenFile(main.m_cur_path + textBox_code.Text + ".ban");
             main.AutoPaiZuan(true);
             textBox_code.Text = "";

@@ -47,7 +47,6 @@ namespace AxMDRAWCNCLib
         private int lastId;
         private string command = "";
         private double zoom = 1;
-        private readonly Dictionary<object, int> defaults = new Dictionary<object, int>();
         private string ncDir;
         private bool simulation;
         private StandInPt mouse = new StandInPt();
@@ -310,17 +309,12 @@ namespace AxMDRAWCNCLib
 
         public int SetActive() => this.Focus() ? 1 : 0;
 
-        public short SetDefaultBool(DEFAULT_BOOL_OPTION def_item_id, short val) => this.Keep(def_item_id, val);
+        // Display and snap options change nothing in this plain drawing.
+        public short SetDefaultBool(DEFAULT_BOOL_OPTION def_item_id, short val) => 1;
 
-        public short SetDefaultLong(DEFAULT_LONG_OPTION def_item_id, int val) => this.Keep(def_item_id, val);
+        public short SetDefaultLong(DEFAULT_LONG_OPTION def_item_id, int val) => 1;
 
-        public short SetSnap(int snap_id, short val) => this.Keep(snap_id, val);
-
-        private short Keep(object key, int val)
-        {
-            this.defaults[key] = val;
-            return 1;
-        }
+        public short SetSnap(int snap_id, short val) => 1;
 
         public short ClearSelectlist(short is_redraw)
         {

@@ -1,5 +1,5 @@
 // Stand-in for the skinning library (a renderer, not rebuilt here): the component with the members
-// the main form uses. LoadVisualStyle records the style and skins nothing; License is kept as given.
+// the main form uses. LoadVisualStyle skins nothing; License is kept as given.
 using System.ComponentModel;
 using System.Windows.Forms;
 
@@ -25,11 +25,8 @@ namespace SkinSoft.VisualStyler
 
         public Licensing.VisualStylerLicense License { get; set; }
 
-        public string VisualStyle { get; private set; }
-
         public void LoadVisualStyle(string path)
         {
-            VisualStyle = path;
         }
 
         public void BeginInit()
