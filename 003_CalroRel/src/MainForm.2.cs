@@ -188,27 +188,27 @@ namespace CalroRel
 						}
 						try
 						{
-							// A failed copy only shows a message; the method goes on to the PLC
-							// signal and the list load.
+							// A failed copy shows a message and ends the method with false, before
+							// the PLC signal and the list load.
 							System.IO.File.Copy(temp_fname, CalroRel.Properties.Settings.Default.OutNcfname);
 						}
 						catch (System.Exception)
 						{
 							MessageBox.Show(CalroRel.Properties.Settings.Default.OutNcfname + "不能被更新，请检查文件夹是否存在,权限是否正确???");
+							return false;
 						}
 					}
 					else
 					{
 						if (CalroRel.Properties.Settings.Default.OutNcdirFlag)
 						{
-							// The copy keeps the generated file's name inside OutputDir. Because
-							// overwrite is off, an existing file of that name makes the copy fail,
-							// which is reported by message only.
+							// The copy keeps the generated file's name inside OutputDir and replaces
+							// an earlier file of that name; a failed copy is reported by message only.
 							string coor_nc_file = System.IO.Path.GetFileName(temp_fname);
 							string dst_nc_file = CalroRel.Properties.Settings.Default.OutputDir + coor_nc_file;
 							try
 							{
-								System.IO.File.Copy(temp_fname, dst_nc_file);
+								System.IO.File.Copy(temp_fname, dst_nc_file, true);
 							}
 							catch (System.Exception)
 							{
@@ -222,8 +222,8 @@ namespace CalroRel
                     // branch that only restarts the stopwatch and never writes the register.
                     if (machine_code.IndexOf("ALRORA") >= 0)
                     {
-                        // For this code, PLC R register 4000 is set to 1 and stw is restarted; any
-                        // exception from the register write is swallowed without a message.
+                        // For this code, PLC R register 4000 is set to 1 and stw is restarted; a
+                        // failing register write is reported.
                         try
                         {
                             Syntec.OpenCNC.Cnc.PLC.RRegister[4000] = 1;
@@ -232,6 +232,7 @@ namespace CalroRel
                         }
                         catch
                         {
+                            MessageBox.Show("Syntec.OpenCNC.Cnc.PLC.RRegister[4000] = 1   run error !!!");
                         }
 						stw.Reset();   
                     }
@@ -643,24 +644,28 @@ namespace CalroRel
                         break;
                     case 0x780000:
                         // The dialog is created and shown modally only while m_machine_setting_dlg
-                        // is null; this method leaves the field set afterwards.
+                        // is null, so a key pressed while it is open opens no second one.
                         if (m_machine_setting_dlg == null)
                         {
                             
                             m_machine_setting_dlg = new MachineSettingForm();
                             m_machine_setting_dlg.m_MainForm = this;
                             m_machine_setting_dlg.ShowDialog();
+                            m_machine_setting_dlg.Dispose();
+                            m_machine_setting_dlg = null;
                         }
                         break;
                     case 0x790000:
                         // Same pattern as the machine settings case: the dialog is built only
-                        // while m_cnc_setting_dlg is null, and the field stays set afterwards.
+                        // while m_cnc_setting_dlg is null.
                         if (m_cnc_setting_dlg == null)
                         {
 
                             m_cnc_setting_dlg = new CncSettingForm();
                             m_cnc_setting_dlg.m_MainForm = this;
                             m_cnc_setting_dlg.ShowDialog();
+                            m_cnc_setting_dlg.Dispose();
+                            m_cnc_setting_dlg = null;
                         }
                         break;
                     case 0x7a0000:
@@ -791,7 +796,7 @@ namespace CalroRel
 
                 listView_slot.Items.Add(item_sub);
 
-				if(sub_items[1] == "NULL")
+				if(p_name == "NULL")
 				{
 					item_sub.BackColor = Color.Red;
 				}

@@ -36,6 +36,7 @@ namespace CalroRel
                 cncSettingForm.m_MainForm = this;
                 cncSettingForm.ShowOpenDirSetting(files, 2);
                 cncSettingForm.ShowDialog();
+                cncSettingForm.Dispose();
             }
             // Resets the cut and selection markers so that the highlight logic in
             // FnameListView1_SelectedIndexChanged starts over at row 0 of the new list.
@@ -229,7 +230,8 @@ namespace CalroRel
         /// </summary>
         private void FnameListView1_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (this.FnameListView1.SelectedItems.Count == 0)
+            // After New File m_cur_path is empty and the listed rows name no folder any more.
+            if (this.FnameListView1.SelectedItems.Count == 0 || this.m_cur_path.Length == 0)
             {
                 return;
             }
@@ -261,7 +263,7 @@ namespace CalroRel
         /// </summary>
         private void FnameListView1_MouseDoubleClick(object sender, MouseEventArgs e)
         {
-            if (this.FnameListView1.SelectedItems.Count == 0)
+            if (this.FnameListView1.SelectedItems.Count == 0 || this.m_cur_path.Length == 0)
             {
                 return;
             }

@@ -395,8 +395,9 @@ namespace CalroRel
 		}
 		
 		/// <summary>
-		/// The chosen folder is stored in m_cur_path before open_dir(0) runs. It is also the folder
-		/// preselected the next time this dialog opens.
+		/// The chosen folder is stored in m_cur_path, ending in a backslash as open_dir and is_cuted
+		/// need, before open_dir(0) runs. It is also the folder preselected the next time this
+		/// dialog opens.
 		/// </summary>
 		void ToolStripMenuItem_OpenHuaguangdir_Click(object sender, EventArgs e)
 		{
@@ -409,7 +410,7 @@ namespace CalroRel
 
 			if (DialogResult.OK == folderBrowserDialog1.ShowDialog(this))
 			{
-				m_cur_path = folderBrowserDialog1.SelectedPath;
+				m_cur_path = folderBrowserDialog1.SelectedPath + "\\";
 
 				m_data_type = Ban_Data_Type.Huaguang;
 				this.Cursor = Cursors.WaitCursor;
@@ -542,7 +543,7 @@ namespace CalroRel
 
 			// 读取出板方向
 			string flag = axMdrawCnc1.Run("GetMachineReal", "25");
-			flag.Trim();
+			flag = flag.Trim();
 			if (flag == "0")
 			{
 				toolStripSplitButton_exitban.Text = "出板方向:前出";
@@ -958,9 +959,10 @@ namespace CalroRel
 			string fname = "AlarmPLC_CHT.Xml";
 			string instr = null;
 			int cnt = 0;
+			System.IO.StreamReader sreader = null;
 			try
 			{
-				System.IO.StreamReader sreader = new System.IO.StreamReader(fname);
+				sreader = new System.IO.StreamReader(fname);
 				instr = sreader.ReadLine();
 				while (instr != null)
 				{
@@ -985,12 +987,18 @@ namespace CalroRel
 					instr = sreader.ReadLine();
 
 				}
-				sreader.Close();
 			}
 			catch (Exception e2)
 			{
 				MessageBox.Show(e2.Message);
-			} 
+			}
+			finally
+			{
+				if (sreader != null)
+				{
+					sreader.Close();
+				}
+			}
 		}
 
 		

@@ -63,11 +63,11 @@ namespace CalroRel
                 {
                     FnameListView1.Items[i].UseItemStyleForSubItems = false;//设置某项的风格不是用于子项目
                     FnameListView1.Items[i].SubItems[currentCol].BackColor = Color.White;//设置点击列的背景色为白色
+                }
 
-                    if (e.Column != currentCol)//如果该列之前某次被点击过（或者该次被点击列不是该列）
-                    {
-                        FnameListView1.Columns[currentCol].Text = FnameListView1.Columns[currentCol].Text.TrimEnd(new char[] { '▼', '▲', ' ' });//如果单击的是列头，则取消列头上面的上下箭头
-                    }
+                if (e.Column != currentCol)//如果该列之前某次被点击过（或者该次被点击列不是该列）
+                {
+                    FnameListView1.Columns[currentCol].Text = FnameListView1.Columns[currentCol].Text.TrimEnd(new char[] { '▼', '▲', ' ' });//如果单击的是列头，则取消列头上面的上下箭头
                 }
             }
 
@@ -76,8 +76,8 @@ namespace CalroRel
             {
                 FnameListView1.Items[j].UseItemStyleForSubItems = false;//设置某项的风格不是用于子项目
                 FnameListView1.Items[j].SubItems[e.Column].BackColor = Color.WhiteSmoke;//设置点击列的背景色变为灰色
-                currentCol = e.Column;//将该列标记为最后一个单击列（currentCol为类全局变量）
             }
+            currentCol = e.Column;//将该列标记为最后一个单击列（currentCol为类全局变量）
         }   
 
         /// <summary>

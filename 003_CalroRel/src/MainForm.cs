@@ -315,8 +315,9 @@ namespace CalroRel
         public static extern bool UnregisterHotKey(IntPtr hWnd, int id);
 
         /// <summary>
-        /// These dialog references start null. The two CNC-settings handlers assign
-        /// m_cnc_setting_dlg a new instance on every click, so no earlier dialog is reused.
+        /// These dialog references start null; the two settings dialogs are set only while open.
+        /// The two CNC-settings handlers assign m_cnc_setting_dlg a new instance on every click,
+        /// so no earlier dialog is reused.
         /// </summary>
         public MachineSettingForm m_machine_setting_dlg = null;
         public CncSettingForm m_cnc_setting_dlg = null;
@@ -523,10 +524,12 @@ namespace CalroRel
         private void 刀具设置ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             // A fresh dialog each time. m_MainForm gives it access back to this form, and
-            // ShowDialog blocks until the operator closes it.
+            // ShowDialog blocks until the operator closes it; then it is released.
             m_cnc_setting_dlg = new CncSettingForm();
             m_cnc_setting_dlg.m_MainForm = this;
             m_cnc_setting_dlg.ShowDialog();
+            m_cnc_setting_dlg.Dispose();
+            m_cnc_setting_dlg = null;
         }
 
         private void toolStripButton2_Click(object sender, EventArgs e)
@@ -619,6 +622,7 @@ namespace CalroRel
             // Modal. No result is read back from the dialog here.
             Form_Opendir frm = new Form_Opendir();
             frm.ShowDialog();
+            frm.Dispose();
         }
    
 
@@ -693,10 +697,12 @@ namespace CalroRel
         private void toolStripButton4_Click_1(object sender, EventArgs e)
         {
             // Same behaviour as the 刀具设置 menu item: a new CncSettingForm replaces
-            // m_cnc_setting_dlg and is shown modally.
+            // m_cnc_setting_dlg, is shown modally and released when it closes.
             m_cnc_setting_dlg = new CncSettingForm();
             m_cnc_setting_dlg.m_MainForm = this;
             m_cnc_setting_dlg.ShowDialog();
+            m_cnc_setting_dlg.Dispose();
+            m_cnc_setting_dlg = null;
         }
         #endregion
 
@@ -715,10 +721,10 @@ namespace CalroRel
         }
         private void 框选放大ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            // Repaints pending areas, then fits the whole drawing. Unlike 全部显示 it does not call
-            // RedrawAll afterwards.
+            // Repaints pending areas, then starts the control's window zoom, as the 框选放大
+            // toolbar button does.
             axMdrawCnc1.Update();
-            axMdrawCnc1.ZoomAll();
+            axMdrawCnc1.ClickButton(BUTTON_OPTION.CmdZoomView);
         }
 
         private void 全部显示ToolStripMenuItem_Click(object sender, EventArgs e)

@@ -104,6 +104,15 @@ namespace CalroRel.Tests
                 Assert.Single(form.Get<ListView>("DrillInfoList").Items);
                 Assert.Single(form.Get<ListView>("listView_slot").Items);
                 Assert.Equal(Color.RoyalBlue, row.BackColor);
+
+                // After New File no folder is set: a listed row opens and machines nothing.
+                form.Click("ToolStripMenuItem_Newfile");
+                string title = form.Text;
+                row.Selected = false;
+                form.FnameListView1.Items.Cast<ListViewItem>().First(r => r != row).Selected = true;
+                form.Call("FnameListView1_MouseDoubleClick", null, new MouseEventArgs(MouseButtons.Left, 2, 0, 0, 0));
+                Assert.Equal(title, form.Text);
+                Assert.Empty(form.Get<ListBox>("GcodeList").Items);
             }
             Settings.Default.Reset();
         }
@@ -127,6 +136,14 @@ namespace CalroRel.Tests
                 Assert.Equal(nc, File.ReadAllLines(dir + "fixed.nc"));
                 Assert.Equal(nc, form.Get<ListBox>("GcodeList").Items.Cast<string>());
                 Assert.Equal(1, Cnc.PLC.RRegister[4000]);
+
+                // The output folder takes a copy, replacing one made before.
+                Settings.Default.OutNcfnameFlag = false;
+                Settings.Default.OutNcdirFlag = true;
+                Settings.Default.OutputDir = dir;
+                File.WriteAllText(dir + "a.nc", "old");
+                form.Click("toolStripButton10");
+                Assert.Equal(nc, File.ReadAllLines(dir + "a.nc"));
             }
             Cnc.PLC.RRegister[4000] = 0;
             Settings.Default.Reset();

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
@@ -16,10 +17,20 @@ namespace CalroRel.Tests
     {
         const BindingFlags All = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
 
+        /// <summary>Closes any modal box that opens in a test, so the test fails on what follows instead of waiting.</summary>
+        readonly Timer boxCloser = new Timer { Interval = 200, Enabled = true };
+
         public TestForm()
         {
             IntPtr h = axMdrawCnc1.Handle;
             OnLoad(EventArgs.Empty);
+            boxCloser.Tick += (s, e) => Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList().ForEach(f => f.Close());
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            boxCloser.Dispose();
+            base.Dispose(disposing);
         }
 
         public T Get<T>(string field) => (T)typeof(MainForm).GetField(field, All).GetValue(this);
