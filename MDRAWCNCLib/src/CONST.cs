@@ -1,0 +1,6 @@
+namespace MDRAWCNCLib {
+
+    public enum CONST {
+        ID_ALL = -1,
+    }
+}
