@@ -29,7 +29,6 @@ namespace CalroRel
         {
             this.tabControl_main.SelectedIndex = 0;
             string[] files = Directory.GetFiles(this.m_cur_path);
-            string text = "";
             if (flag == 1)
             {
                 CncSettingForm cncSettingForm = new CncSettingForm();
@@ -57,92 +56,90 @@ namespace CalroRel
             // Row buffer of five cells that is reused for each file. Only four columns exist, so
             // cell 4 (the full path) stays hidden, yet the export and multi-work code read it
             // back.
-            string[] array = new string[5];
-            string[] array2 = files;
-            for (int i = 0; i < array2.Length; i++)
+            string[] row = new string[5];
+            for (int i = 0; i < files.Length; i++)
             {
-                string text2 = array2[i];
-                text = text2;
-                string extension = Path.GetExtension(text);
+                string fname = files[i];
+                string extension = Path.GetExtension(fname);
                 // Files with the .ban extension are listed in every mode. Files with .xml are
                 // listed only in Yuncheng mode and files with .mpr only in Mpr mode. All other
                 // files are skipped.
                 if (extension == ".ban" || (this.m_data_type == MainForm.Ban_Data_Type.Yuncheng && extension == ".xml") || (this.m_data_type == MainForm.Ban_Data_Type.Mpr && extension == ".mpr"))
                 {
-                    array[0] = GetPathName(text);
+                    row[0] = GetPathName(fname);
                     // The control returns the board info as one comma-separated string. Fields 0
                     // to 2 are the three dimensions, field 3 is the note and field 4 is the title.
-                    string text3 = this.axMdrawCnc1.Run("load_ban_info", text);
+                    string info = this.axMdrawCnc1.Run("load_ban_info", fname);
                     try
                     {
-                        string[] array3 = text3.Split(new char[]
+                        string[] fields = info.Split(new char[]
                         {
                             ','
                         });
                         // Strings with fewer than five fields fill all three cells with "未知"
                         // instead of parsing.
-                        if (array3.Length >= 5)
+                        if (fields.Length >= 5)
                         {
-                            string text4 = array3[0];
-                            string text5 = array3[1];
-                            string text6 = array3[2];
+                            string size0 = fields[0];
+                            string size1 = fields[1];
+                            string size2 = fields[2];
                             // Empty dimension fields become "0" so that double.Parse does not
                             // throw on them.
-                            if (text4.Length == 0)
+                            if (size0.Length == 0)
                             {
-                                text4 = "0";
+                                size0 = "0";
                             }
-                            if (text5.Length == 0)
+                            if (size1.Length == 0)
                             {
-                                text5 = "0";
+                                size1 = "0";
                             }
-                            if (text6.Length == 0)
+                            if (size2.Length == 0)
                             {
-                                text6 = "0";
+                                size2 = "0";
                             }
                             // The parse and ToString round trip normalises each number. For
                             // example, "600.0", "400" and "18.00" become the size cell
                             // "600*400*18".
-                            text4 = double.Parse(text4).ToString();
-                            text5 = double.Parse(text5).ToString();
-                            text6 = double.Parse(text6).ToString();
-                            string text7 = array3[3];
-                            string text8 = array3[4];
+                            size0 = double.Parse(size0).ToString();
+                            size1 = double.Parse(size1).ToString();
+                            size2 = double.Parse(size2).ToString();
+                            string note = fields[3];
+                            string title = fields[4];
                             // The literal "Unkown" from the control is shown as "未知"; any other
                             // value is shown as it is.
-                            if (text7 == "Unkown")
+                            if (note == "Unkown")
                             {
-                                text7 = "未知";
+                                note = "未知";
                             }
-                            if (text8 == "Unkown")
+                            if (title == "Unkown")
                             {
-                                text8 = "未知";
+                                title = "未知";
                             }
-                            array[1] = text8;
-                            array[2] = text4 + "*" + text5 + "*" + text6;
-                            array[3] = text7;
+                            row[1] = title;
+                            row[2] = size0 + "*" + size1 + "*" + size2;
+                            row[3] = note;
                         }
                         else
                         {
-                            array[1] = "未知";
-                            array[2] = "未知";
-                            array[3] = "未知";
+                            row[1] = "未知";
+                            row[2] = "未知";
+                            row[3] = "未知";
                         }
                     }
                     catch
                     {
                         // A number that fails to parse marks all three info cells with "error".
                         // The row is still added with its path.
-                        array[1] = "error";
-                        array[2] = "error";
-                        array[3] = "error";
+                        row[1] = "error";
+                        row[2] = "error";
+                        row[3] = "error";
                     }
-                    array[4] = text;
-                    ListViewItem listViewItem = new ListViewItem(array, 13);
+                    row[4] = fname;
+                    ListViewItem listViewItem = new ListViewItem(row, 13);
                     this.FnameListView1.Items.Add(listViewItem);
                     // A board whose ".nc" file already exists beside it in m_cur_path is shown in
                     // dark green.
-                    string path = Path.GetFileNameWithoutExtension(text);
+                    string path = Path.GetFileNameWithoutExtension(fname);
                     path = this.m_cur_path + path + ".nc";
                     if (File.Exists(path))
                     {
@@ -159,8 +156,8 @@ namespace CalroRel
         }
 
         /// <summary>
-        /// Fills the same list view with board objects taken from the drawing instead of from
-        /// files. It only runs when m_cur_path names an existing file.
+        /// Fills the same list view with the boards of the drawing, a layer each, instead of
+        /// from files. It only runs when m_cur_path names an existing file.
         /// </summary>
         private void open_ingo()
         {
@@ -173,51 +170,49 @@ namespace CalroRel
             this.FnameListView1.Columns.Add("描述", 30, HorizontalAlignment.Center);
             this.FnameListView1.Columns.Add("规格", 140, HorizontalAlignment.Center);
             this.FnameListView1.Columns.Add("备注", 140, HorizontalAlignment.Center);
-            // Walks the control's object chain from GetFirstObject until GetNextObject returns a
+            // Walks the control's layer list from GetFirstObject until GetNextObject returns a
             // value of 0 or less.
-            int num = this.axMdrawCnc1.GetFirstObject(-4);
-            while (num > 0)
+            int layer = this.axMdrawCnc1.GetFirstObject((int)MDRAWCNCLib.ENTITY_OPTION.ENTLIST_LAYER);
+            while (layer > 0)
             {
-                string text = this.axMdrawCnc1.GetString(num, -310);
-                // Objects whose info string ends in "L" are skipped. open_ingo_broad finds them
-                // again as the partner of a listed object.
-                string text2 = text.Substring(text.Length - 1, 1);
-                if (text2 == "L")
+                string layerName = this.axMdrawCnc1.GetString(layer, (int)MDRAWCNCLib.STRING_OPTION.STRING_LAYER_NAME);
+                // Layers whose name ends in "L" are skipped. open_ingo_broad finds them again as
+                // the partner of a listed layer.
+                if (layerName.Substring(layerName.Length - 1, 1) == "L")
                 {
-                    num = this.axMdrawCnc1.GetNextObject(num);
+                    layer = this.axMdrawCnc1.GetNextObject(layer);
                 }
                 else
                 {
-                    string text3 = text;
                     char[] separator = new char[]
                     {
                         ','
                     };
-                    // The info string must hold at least four comma fields. The row shows fields
-                    // 0, 1, 3 and 2 in that order, and the object handle goes into subitem 4 for
+                    // The layer name must hold at least four comma fields. The row shows fields
+                    // 0, 1, 3 and 2 in that order, and the layer handle goes into subitem 4 for
                     // open_ingo_broad.
-                    string[] array = text3.Split(separator);
-                    string[] array2 = new string[]
+                    string[] fields = layerName.Split(separator);
+                    string[] row = new string[]
                     {
-                        array[0],
-                        array[1],
-                        array[3],
-                        array[2],
-                        num.ToString()
+                        fields[0],
+                        fields[1],
+                        fields[3],
+                        fields[2],
+                        layer.ToString()
                     };
-                    ListViewItem listViewItem = new ListViewItem(array2, 2);
+                    ListViewItem listViewItem = new ListViewItem(row, 2);
                     // Colours rows by handle modulo 3: remainder 0 is red, remainder 1 is green
                     // and remainder 2 keeps the default colour. For example, handle 7 gives green.
-                    if (num % 3 == 0)
+                    if (layer % 3 == 0)
                     {
                         listViewItem.ForeColor = Color.Red;
                     }
-                    else if (num % 3 == 1)
+                    else if (layer % 3 == 1)
                     {
                         listViewItem.ForeColor = Color.Green;
                     }
                     this.FnameListView1.Items.Add(listViewItem);
-                    num = this.axMdrawCnc1.GetNextObject(num);
+                    layer = this.axMdrawCnc1.GetNextObject(layer);
                 }
             }
             this.CountInfoLabel.Text = "   [C] " + this.FnameListView1.Items.Count.ToString() + "      [M] 0      [E] 0";
@@ -237,15 +232,15 @@ namespace CalroRel
             }
             // Subitem 0 is combined with m_cur_path, adding a backslash only when the folder path
             // lacks one.
-            string text = this.FnameListView1.SelectedItems[0].SubItems[0].Text;
-            this.IDtoolStripStatusLabel.Text = text;
-            string text2 = this.m_cur_path;
-            if (text2[text2.Length - 1] != '\\')
+            string fname = this.FnameListView1.SelectedItems[0].SubItems[0].Text;
+            this.IDtoolStripStatusLabel.Text = fname;
+            string path = this.m_cur_path;
+            if (path[path.Length - 1] != '\\')
             {
-                text2 += "\\";
+                path += "\\";
             }
-            text2 += text;
-            this.axMdrawCnc1.OpenFile(text2);
+            path += fname;
+            this.axMdrawCnc1.OpenFile(path);
             this.AutoPaiZuan(false);
             // Resets the previously highlighted row to white before the new index is stored.
             // Without this, several rows would stay blue.
@@ -267,49 +262,47 @@ namespace CalroRel
             {
                 return;
             }
-            string text = this.FnameListView1.SelectedItems[0].SubItems[0].Text;
-            string text2 = Path.GetFileNameWithoutExtension(text);
-            this.IDtoolStripStatusLabel.Text = text;
-            string text3 = this.m_cur_path;
-            if (text3[text3.Length - 1] != '\\')
+            string fname = this.FnameListView1.SelectedItems[0].SubItems[0].Text;
+            string bancode = Path.GetFileNameWithoutExtension(fname);
+            this.IDtoolStripStatusLabel.Text = fname;
+            string path = this.m_cur_path;
+            if (path[path.Length - 1] != '\\')
             {
-                text3 += "\\";
+                path += "\\";
             }
-            text3 += text;
-            this.run_ban_code(text2, text3);
+            path += fname;
+            this.run_ban_code(bancode, path);
         }
 
         /// <summary>
-        /// Works with rows filled by open_ingo, where subitem 4 holds an object handle. It flags
-        /// the chosen object and its partner and lays the drawing out landscape.
+        /// Works with rows filled by open_ingo, where subitem 4 holds a layer handle. It shows only
+        /// the chosen layer and its partner and lays the drawing out landscape.
         /// </summary>
         private void open_ingo_broad()
         {
             this.SizeToolStripStatusLabel.Text = " [S]" + this.FnameListView1.SelectedItems[0].SubItems[2].Text;
             this.IDtoolStripStatusLabel.Text = " [ID]" + this.FnameListView1.SelectedItems[0].SubItems[0].Text;
-            string text = this.FnameListView1.SelectedItems[0].SubItems[4].Text;
-            int item = int.Parse(text);
-            string text2 = this.axMdrawCnc1.GetString(item, -310);
-            // The partner key is the selected object's info string with its last character
+            int selected = int.Parse(this.FnameListView1.SelectedItems[0].SubItems[4].Text);
+            string selectedName = this.axMdrawCnc1.GetString(selected, (int)MDRAWCNCLib.STRING_OPTION.STRING_LAYER_NAME);
+            // The partner's name is the selected layer's name with its last character
             // replaced by "L". For example, "A1,...,X" becomes "A1,...,L".
-            string text3 = text2.Remove(text2.Length - 1, 1);
-            text3 += "L";
-            int num = this.axMdrawCnc1.GetFirstObject(-4);
-            while (num > 0)
+            string partnerName = selectedName.Remove(selectedName.Length - 1, 1);
+            partnerName += "L";
+            int layer = this.axMdrawCnc1.GetFirstObject((int)MDRAWCNCLib.ENTITY_OPTION.ENTLIST_LAYER);
+            while (layer > 0)
             {
-                string objectInfo = this.axMdrawCnc1.GetString(num, -310);
-                // Every object gets long option -252 set: 1 for the selected handle or its "L"
-                // partner, 0 for all others. This clears flags left over from an earlier
-                // selection.
-                if (item == num || objectInfo == text3)
+                string layerName = this.axMdrawCnc1.GetString(layer, (int)MDRAWCNCLib.STRING_OPTION.STRING_LAYER_NAME);
+                // The selected layer and its "L" partner are made visible and every other layer
+                // is hidden, which also hides the layers of an earlier selection.
+                if (selected == layer || layerName == partnerName)
                 {
-                    this.axMdrawCnc1.SetLong(num, (MDRAWCNCLib.LONG_OPTION)(-252), 1);
+                    this.axMdrawCnc1.SetLong(layer, MDRAWCNCLib.LONG_OPTION.LONG_LAYER_VISIBILITY, 1);
                 }
                 else
                 {
-                    this.axMdrawCnc1.SetLong(num, (MDRAWCNCLib.LONG_OPTION)(-252), 0);
+                    this.axMdrawCnc1.SetLong(layer, MDRAWCNCLib.LONG_OPTION.LONG_LAYER_VISIBILITY, 0);
                 }
-                num = this.axMdrawCnc1.GetNextObject(num);
+                layer = this.axMdrawCnc1.GetNextObject(layer);
             }
             MDRAWCNCLib.AsRect rectEx = this.axMdrawCnc1.GetRectEx(-1);
             // A portrait extent is turned by minus a quarter turn about the origin and moved so
@@ -317,7 +310,7 @@ namespace CalroRel
             // becomes 600 by 400.
             if (rectEx.Height() > rectEx.Width())
             {
-                this.axMdrawCnc1.RotateObject(-1, 0.0, 0.0, -1.5707963267948966);
+                this.axMdrawCnc1.RotateObject(-1, 0.0, 0.0, -Math.PI / 2);
                 rectEx = this.axMdrawCnc1.GetRectEx(-1);
                 this.axMdrawCnc1.MoveObject(-1, rectEx.LeftBottom().x, rectEx.LeftBottom().y, 0.0, 0.0, 0);
             }
@@ -344,8 +337,7 @@ namespace CalroRel
             this.axMdrawCnc1.ClearSelectlist(0);
             for (int i = 0; i < selectedItemCount; i++)
             {
-                string text = this.DrillInfoList.SelectedItems[i].SubItems[10].Text;
-                int index = int.Parse(text);
+                int index = int.Parse(this.DrillInfoList.SelectedItems[i].SubItems[10].Text);
                 this.axMdrawCnc1.AddObjectToSelectList(index, 0);
             }
             this.DrillInfoList_Refresh();
@@ -371,7 +363,7 @@ namespace CalroRel
                 }
                 // The event gives coordinates relative to the control, so they are converted to
                 // screen coordinates for ContextMenuStrip.Show.
-                Point pt = ((Control)this.axMdrawCnc1).PointToScreen(new Point(e.x, e.y));
+                Point pt = this.axMdrawCnc1.PointToScreen(new Point(e.x, e.y));
                 this.contextMenuStrip_RightKey.Show(pt);
             }
         }
@@ -432,7 +424,7 @@ namespace CalroRel
         /// </summary>
         private void write_log_info(string info, Color _color)
         {
-            string[] mTypeName = new string[]
+            string[] row = new string[]
             {
                 null,
                 "test",
@@ -441,7 +433,7 @@ namespace CalroRel
             DateTime now = DateTime.Now;
             // The date parts are not zero-padded. For example, 3 March at 9:05:07 gives "3/3
             // 9:5:7".
-            mTypeName[0] = string.Concat(new string[]
+            row[0] = string.Concat(new string[]
             {
                 now.Month.ToString(),
                 "/",
@@ -453,8 +445,8 @@ namespace CalroRel
                 ":",
                 now.Second.ToString()
             });
-            mTypeName[2] = info;
-            ListViewItem listViewItem = new ListViewItem(mTypeName, 2);
+            row[2] = info;
+            ListViewItem listViewItem = new ListViewItem(row, 2);
             listViewItem.ForeColor = _color;
             this.listView_State.Items.Insert(0, listViewItem);
         }
@@ -478,12 +470,12 @@ namespace CalroRel
 
         private void ToolStripMenuItemSelect_Click(object sender, EventArgs e)
         {
-            this.axMdrawCnc1.SetTool((MDRAWCNCLib.BUTTON_OPTION)18, "选择工具");
+            this.axMdrawCnc1.SetTool(MDRAWCNCLib.BUTTON_OPTION.BUTTON_SELECT, "选择工具");
         }
 
         private void ToolStripMenuItem1Rectselect_Click(object sender, EventArgs e)
         {
-            this.axMdrawCnc1.SetCurTool(-421, "框选择工具");
+            this.axMdrawCnc1.SetCurTool((int)MDRAWCNCLib.TOOL_OPTION.TOOL_RECT_SELECT, "框选择工具");
         }
 
         private void ToolStripMenuItemSelectall_Click(object sender, EventArgs e)
@@ -543,17 +535,17 @@ namespace CalroRel
         /// </summary>
         private void ToolStripMenuItem_SaveFile_Click(object sender, EventArgs e)
         {
-            bool flag = false;
+            bool saved = false;
             if (File.Exists(this.m_cur_path))
             {
                 string extension = Path.GetExtension(this.m_cur_path);
                 if (extension == ".ban")
                 {
                     this.axMdrawCnc1.SaveFile(this.m_cur_path);
-                    flag = true;
+                    saved = true;
                 }
             }
-            if (!flag)
+            if (!saved)
             {
                 this.ToolStripMenuItem_Saveas_Click(sender, e);
             }
@@ -672,11 +664,11 @@ namespace CalroRel
         /// </summary>
         public void open_zuijin_file(object sender)
         {
-            string text = (sender as ToolStripDropDownItem).Text;
-            this.axMdrawCnc1.OpenFile(text);
+            string fname = (sender as ToolStripDropDownItem).Text;
+            this.axMdrawCnc1.OpenFile(fname);
             this.axMdrawCnc1.ZoomAll();
             this.axMdrawCnc1.ZoomView(0.9);
-            this.add_fname_to_zuijinlist(text);
+            this.add_fname_to_zuijinlist(fname);
         }
 
         /// <summary>
@@ -688,8 +680,7 @@ namespace CalroRel
             int count = this.ZuijinFnameList.Count;
             for (int i = 0; i < count; i++)
             {
-                string a = (string)this.ZuijinFnameList[i];
-                if (a == pathname)
+                if ((string)this.ZuijinFnameList[i] == pathname)
                 {
                     this.ZuijinFnameList.RemoveAt(i);
                     break;
@@ -797,7 +788,7 @@ namespace CalroRel
 
         private void toolStripButton12_Click(object sender, EventArgs e)
         {
-            this.axMdrawCnc1.ClickButton((MDRAWCNCLib.BUTTON_OPTION)18);
+            this.axMdrawCnc1.ClickButton(MDRAWCNCLib.BUTTON_OPTION.BUTTON_SELECT);
         }
 
         /// <summary>
@@ -840,37 +831,37 @@ namespace CalroRel
                 int count = this.FnameListView1.Items.Count;
                 for (int i = 0; i < count; i++)
                 {
-                    string text = this.FnameListView1.Items[i].SubItems[4].Text;
-                    this.axMdrawCnc1.OpenFile(text);
+                    string fname = this.FnameListView1.Items[i].SubItems[4].Text;
+                    this.axMdrawCnc1.OpenFile(fname);
                     // The analysis is given the fixed path "d:\~temp.nc", and the export call
                     // returns the path of the generated file. Rows whose export path does not
                     // exist are skipped silently.
                     this.axMdrawCnc1.Run("cnc::auto_anslysis", "d:\\~temp.nc");
-                    string text2 = this.axMdrawCnc1.Run("cnc::auto_anslysis_export_nccode", "");
-                    if (File.Exists(text2))
+                    string nc_fname = this.axMdrawCnc1.Run("cnc::auto_anslysis_export_nccode", "");
+                    if (File.Exists(nc_fname))
                     {
-                        string text3 = selectedPath + "\\" + Path.GetFileName(text2);
+                        string dst_nc_fname = selectedPath + "\\" + Path.GetFileName(nc_fname);
                         // An existing target file is deleted first because File.Copy without
                         // overwrite throws when the target exists. A failed delete or copy only
                         // shows a message, and the loop goes on.
-                        if (File.Exists(text3))
+                        if (File.Exists(dst_nc_fname))
                         {
                             try
                             {
-                                File.Delete(text3);
+                                File.Delete(dst_nc_fname);
                             }
                             catch (Exception)
                             {
-                                MessageBox.Show(text3 + "不能被删除，请检查权限是否正确???");
+                                MessageBox.Show(dst_nc_fname + "不能被删除，请检查权限是否正确???");
                             }
                         }
                         try
                         {
-                            File.Copy(text2, text3);
+                            File.Copy(nc_fname, dst_nc_fname);
                         }
                         catch (Exception)
                         {
-                            MessageBox.Show(text3 + "不能被更新，请检查文件夹是否存在,权限是否正确???");
+                            MessageBox.Show(dst_nc_fname + "不能被更新，请检查文件夹是否存在,权限是否正确???");
                         }
                     }
                 }
@@ -957,9 +948,8 @@ namespace CalroRel
                 int count = this.FnameListView1.Items.Count;
                 for (int i = 0; i < count; i++)
                 {
-                    string text = this.FnameListView1.Items[i].SubItems[0].Text;
-                    text = Path.GetFileNameWithoutExtension(text);
-                    if (text == bancode)
+                    string code = Path.GetFileNameWithoutExtension(this.FnameListView1.Items[i].SubItems[0].Text);
+                    if (code == bancode)
                     {
                         items[2] = this.FnameListView1.Items[i].SubItems[1].Text;
                         items[3] = this.FnameListView1.Items[i].SubItems[2].Text;
@@ -980,55 +970,55 @@ namespace CalroRel
         {
             if (e.KeyCode == Keys.Return)
             {
-                string text = this.m_cur_path;
+                string fname = this.m_cur_path;
                 // A path shorter than two characters (for example after New File) means no folder
                 // is set, so only the error blink starts.
-                if (text.Length < 2)
+                if (fname.Length < 2)
                 {
                     this.timer_scanerror.Enabled = true;
                     return;
                 }
-                if (text[text.Length - 1] != '\\')
+                if (fname[fname.Length - 1] != '\\')
                 {
-                    text += "\\";
+                    fname += "\\";
                 }
-                text += this.textBox_scanCode.Text;
-                string text2 = text;
+                fname += this.textBox_scanCode.Text;
+                string basename = fname;
                 // Ban and Yuncheng modes first try "<code>.ban" and Mpr mode tries "<code>.mpr".
                 // In any other mode no extension is added.
                 if (this.m_data_type == MainForm.Ban_Data_Type.Ban || this.m_data_type == MainForm.Ban_Data_Type.Yuncheng)
                 {
-                    text += ".ban";
+                    fname += ".ban";
                 }
                 else if (this.m_data_type == MainForm.Ban_Data_Type.Yuncheng)
                 {
-                    text += ".xml";
+                    fname += ".xml";
                 }
                 else if (this.m_data_type == MainForm.Ban_Data_Type.Mpr)
                 {
-                    text += ".mpr";
+                    fname += ".mpr";
                 }
-                if (!File.Exists(text))
+                if (!File.Exists(fname))
                 {
                     // When the first name is missing, Yuncheng mode tries "<code>.xml". Other
                     // modes try the partner code that differs in its last digit, 5 or 6, always
                     // with ".ban". For example, a missing "A1005.ban" leads to "A1006.ban".
                     if (this.m_data_type == MainForm.Ban_Data_Type.Yuncheng)
                     {
-                        text = text2.Substring(0, text2.Length) + ".xml";
+                        fname = basename + ".xml";
                     }
-                    else if (text2[text2.Length - 1] == '5')
+                    else if (basename[basename.Length - 1] == '5')
                     {
-                        text = text2.Substring(0, text2.Length - 1) + "6.ban";
+                        fname = basename.Substring(0, basename.Length - 1) + "6.ban";
                     }
-                    else if (text2[text2.Length - 1] == '6')
+                    else if (basename[basename.Length - 1] == '6')
                     {
-                        text = text2.Substring(0, text2.Length - 1) + "5.ban";
+                        fname = basename.Substring(0, basename.Length - 1) + "5.ban";
                     }
                 }
                 // If the second try also fails, the scan box is selected so the next scan replaces
                 // the code, and the red blink starts.
-                if (!File.Exists(text))
+                if (!File.Exists(fname))
                 {
                     this.timer_scanerror.Enabled = true;
                     this.textBox_scanCode.SelectAll();
@@ -1036,7 +1026,7 @@ namespace CalroRel
                 }
                 // The raw scanned text is passed as the board code, while the path may point to
                 // the partner file found above.
-                this.run_ban_code(this.textBox_scanCode.Text, text);
+                this.run_ban_code(this.textBox_scanCode.Text, fname);
             }
         }
     }
