@@ -149,7 +149,7 @@ namespace AxMDRAWCNCLib {
             if ((this.control == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetPrintStartEndLineX", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            double ret = ((double)(this.control.GetPrintStartEndLineX(flag)));
+            double ret = this.control.GetPrintStartEndLineX(flag);
             return ret;
         }
 

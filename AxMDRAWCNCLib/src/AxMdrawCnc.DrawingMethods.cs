@@ -65,7 +65,7 @@ namespace AxMDRAWCNCLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetCenterBy3pt", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            return (double) control.GetCenterBy3pt(ref center, p0x, p0y, p1x, p1y, p2x, p2y);
+            return control.GetCenterBy3pt(ref center, p0x, p0y, p1x, p1y, p2x, p2y);
         }
 
         public virtual short DrawPoint(double px, double py, short pt_size, short pt_type)
@@ -209,7 +209,7 @@ namespace AxMDRAWCNCLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetPtsArea", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            return (double) control.GetPtsArea(ref px_py_array, array_size);
+            return control.GetPtsArea(ref px_py_array, array_size);
         }
 
         public virtual double GetPtsLength(ref double px_py_array, int array_size)
@@ -218,7 +218,7 @@ namespace AxMDRAWCNCLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetPtsLength", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            return (double) control.GetPtsLength(ref px_py_array, array_size);
+            return control.GetPtsLength(ref px_py_array, array_size);
         }
 
         public virtual short NewFile(string fname)
@@ -380,7 +380,7 @@ namespace AxMDRAWCNCLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetPointX", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            return (double) control.GetPointX(obj_id, item_id);
+            return control.GetPointX(obj_id, item_id);
         }
 
         public virtual double GetPointY(int obj_id, int item_id)
@@ -389,7 +389,7 @@ namespace AxMDRAWCNCLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetPointY", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            return (double) control.GetPointY(obj_id, item_id);
+            return control.GetPointY(obj_id, item_id);
         }
 
         public virtual short IsPtInRect(double curpt_x, double curpt_y, double pt0_x, double pt0_y, double pt1_x, double pt1_y)

@@ -702,7 +702,7 @@ namespace AxMDRAWCNCLib {
             if ((this.control == null)) {
                 throw new AxHost.InvalidActiveXStateException("GetDefaultReal", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            double retVal = ((double)(this.control.GetDefaultReal(def_item_id)));
+            double retVal = this.control.GetDefaultReal(def_item_id);
             return retVal;
         }
         

@@ -139,10 +139,6 @@ namespace AxMDRAWCNCLib
         this.mouseUpHandler(sender, e);
       }
     }
-    /// <summary>
-    /// Key down uses d, but key press below uses f; the letters skip e, so match each RaiseOn
-    /// method to its field by reading the code, not by counting.
-    /// </summary>
     internal void RaiseOnKeyDownEvent(object sender, _DMdrawCncEvents_KeyDownEvent e)
     {
       if ((this.keyDownHandler != null))
@@ -176,7 +172,7 @@ namespace AxMDRAWCNCLib
       }
     }
     /// <summary>
-    /// Passes the command name and message pair to i as received; either string may be null.
+    /// Passes the command name and message pair to doEventOKHandler as received; either string may be null.
     /// </summary>
     internal void RaiseOnDoEventOK(object sender, _DMdrawCncEvents_DoEventOKEvent e)
     {
@@ -199,9 +195,6 @@ namespace AxMDRAWCNCLib
         this.acceleratorKeyHandler(sender, e);
       }
     }
-    /// <summary>
-    /// The four drag forwarders use l, m, n and o in enter, over, leave, drop order.
-    /// </summary>
     internal void RaiseOnDragEnterEx(object sender, _DMdrawCncEvents_DragEnterExEvent e)
     {
       if ((this.dragEnterExHandler != null))
@@ -231,8 +224,8 @@ namespace AxMDRAWCNCLib
       }
     }
     /// <summary>
-    /// Save notifications come in pairs: before-save goes to p and after-save goes to q, each with
-    /// the same file name and flag shape.
+    /// Save notifications come in pairs: before-save goes to beforeSaveHandler and after-save to
+    /// afterSaveHandler, each with the same file name and flag shape.
     /// </summary>
     internal void RaiseOnBeforeSave(object sender, _DMdrawCncEvents_BeforeSaveEvent e)
     {
@@ -293,10 +286,6 @@ namespace AxMDRAWCNCLib
         this.afterDrawHandler(sender, e);
       }
     }
-    /// <summary>
-    /// The field sequence jumps from w to z here and then continues with two-letter names aa, ab
-    /// and ac.
-    /// </summary>
     internal void RaiseOnPostPrint(object sender, _DMdrawCncEvents_PostPrintEvent e)
     {
       if ((this.postPrintHandler != null))

@@ -23,7 +23,7 @@ namespace AxMDRAWCNCLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetRealEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            double r = ((double)(this.control.GetRealEx(object_id, item_id, item_id_ex)));
+            double r = this.control.GetRealEx(object_id, item_id, item_id_ex);
             return r;
         }
 
@@ -45,7 +45,7 @@ namespace AxMDRAWCNCLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetPointXEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            double r = ((double)(this.control.GetPointXEx(object_id, item_id, item_id_ex)));
+            double r = this.control.GetPointXEx(object_id, item_id, item_id_ex);
             return r;
         }
 
@@ -67,7 +67,7 @@ namespace AxMDRAWCNCLib
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetPointYEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            double r = ((double)(this.control.GetPointYEx(object_id, item_id, item_id_ex)));
+            double r = this.control.GetPointYEx(object_id, item_id, item_id_ex);
             return r;
         }
 
@@ -639,27 +639,27 @@ namespace AxMDRAWCNCLib
         {
             add
             {
-                _DMdrawCncEvents_AcceleratorKeyEventHandler eventHandler;
-                _DMdrawCncEvents_AcceleratorKeyEventHandler eventHandler2 = acceleratorKeyHandler;
+                _DMdrawCncEvents_AcceleratorKeyEventHandler expected;
+                _DMdrawCncEvents_AcceleratorKeyEventHandler current = acceleratorKeyHandler;
                 do
                 {
-                    eventHandler = eventHandler2;
-                    _DMdrawCncEvents_AcceleratorKeyEventHandler value2 = (_DMdrawCncEvents_AcceleratorKeyEventHandler)System.Delegate.Combine(eventHandler, value);
-                    eventHandler2 = System.Threading.Interlocked.CompareExchange(ref acceleratorKeyHandler, value2, eventHandler);
+                    expected = current;
+                    _DMdrawCncEvents_AcceleratorKeyEventHandler updated = (_DMdrawCncEvents_AcceleratorKeyEventHandler)System.Delegate.Combine(expected, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref acceleratorKeyHandler, updated, expected);
                 }
-                while ((eventHandler2 != eventHandler));
+                while ((current != expected));
             }
             remove
             {
-                _DMdrawCncEvents_AcceleratorKeyEventHandler eventHandler;
-                _DMdrawCncEvents_AcceleratorKeyEventHandler eventHandler2 = acceleratorKeyHandler;
+                _DMdrawCncEvents_AcceleratorKeyEventHandler expected;
+                _DMdrawCncEvents_AcceleratorKeyEventHandler current = acceleratorKeyHandler;
                 do
                 {
-                    eventHandler = eventHandler2;
-                    _DMdrawCncEvents_AcceleratorKeyEventHandler value2 = (_DMdrawCncEvents_AcceleratorKeyEventHandler)System.Delegate.Remove(eventHandler, value);
-                    eventHandler2 = System.Threading.Interlocked.CompareExchange(ref acceleratorKeyHandler, value2, eventHandler);
+                    expected = current;
+                    _DMdrawCncEvents_AcceleratorKeyEventHandler updated = (_DMdrawCncEvents_AcceleratorKeyEventHandler)System.Delegate.Remove(expected, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref acceleratorKeyHandler, updated, expected);
                 }
-                while ((eventHandler2 != eventHandler));
+                while ((current != expected));
             }
         }
         
@@ -670,27 +670,27 @@ namespace AxMDRAWCNCLib
         {
             add
             {
-                _DMdrawCncEvents_DragEnterExEventHandler eventHandler;
-                _DMdrawCncEvents_DragEnterExEventHandler eventHandler2 = dragEnterExHandler;
+                _DMdrawCncEvents_DragEnterExEventHandler expected;
+                _DMdrawCncEvents_DragEnterExEventHandler current = dragEnterExHandler;
                 do
                 {
-                    eventHandler = eventHandler2;
-                    _DMdrawCncEvents_DragEnterExEventHandler value2 = (_DMdrawCncEvents_DragEnterExEventHandler)System.Delegate.Combine(eventHandler, value);
-                    eventHandler2 = System.Threading.Interlocked.CompareExchange(ref dragEnterExHandler, value2, eventHandler);
+                    expected = current;
+                    _DMdrawCncEvents_DragEnterExEventHandler updated = (_DMdrawCncEvents_DragEnterExEventHandler)System.Delegate.Combine(expected, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref dragEnterExHandler, updated, expected);
                 }
-                while ((eventHandler2 != eventHandler));
+                while ((current != expected));
             }
             remove
             {
-                _DMdrawCncEvents_DragEnterExEventHandler eventHandler;
-                _DMdrawCncEvents_DragEnterExEventHandler eventHandler2 = dragEnterExHandler;
+                _DMdrawCncEvents_DragEnterExEventHandler expected;
+                _DMdrawCncEvents_DragEnterExEventHandler current = dragEnterExHandler;
                 do
                 {
-                    eventHandler = eventHandler2;
-                    _DMdrawCncEvents_DragEnterExEventHandler value2 = (_DMdrawCncEvents_DragEnterExEventHandler)System.Delegate.Remove(eventHandler, value);
-                    eventHandler2 = System.Threading.Interlocked.CompareExchange(ref dragEnterExHandler, value2, eventHandler);
+                    expected = current;
+                    _DMdrawCncEvents_DragEnterExEventHandler updated = (_DMdrawCncEvents_DragEnterExEventHandler)System.Delegate.Remove(expected, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref dragEnterExHandler, updated, expected);
                 }
-                while ((eventHandler2 != eventHandler));
+                while ((current != expected));
             }
         }
         
@@ -701,27 +701,27 @@ namespace AxMDRAWCNCLib
         {
             add
             {
-                _DMdrawCncEvents_DragOverExEventHandler eventHandler;
-                _DMdrawCncEvents_DragOverExEventHandler eventHandler2 = dragOverExHandler;
+                _DMdrawCncEvents_DragOverExEventHandler expected;
+                _DMdrawCncEvents_DragOverExEventHandler current = dragOverExHandler;
                 do
                 {
-                    eventHandler = eventHandler2;
-                    _DMdrawCncEvents_DragOverExEventHandler value2 = (_DMdrawCncEvents_DragOverExEventHandler)System.Delegate.Combine(eventHandler, value);
-                    eventHandler2 = System.Threading.Interlocked.CompareExchange(ref dragOverExHandler, value2, eventHandler);
+                    expected = current;
+                    _DMdrawCncEvents_DragOverExEventHandler updated = (_DMdrawCncEvents_DragOverExEventHandler)System.Delegate.Combine(expected, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref dragOverExHandler, updated, expected);
                 }
-                while ((eventHandler2 != eventHandler));
+                while ((current != expected));
             }
             remove
             {
-                _DMdrawCncEvents_DragOverExEventHandler eventHandler;
-                _DMdrawCncEvents_DragOverExEventHandler eventHandler2 = dragOverExHandler;
+                _DMdrawCncEvents_DragOverExEventHandler expected;
+                _DMdrawCncEvents_DragOverExEventHandler current = dragOverExHandler;
                 do
                 {
-                    eventHandler = eventHandler2;
-                    _DMdrawCncEvents_DragOverExEventHandler value2 = (_DMdrawCncEvents_DragOverExEventHandler)System.Delegate.Remove(eventHandler, value);
-                    eventHandler2 = System.Threading.Interlocked.CompareExchange(ref dragOverExHandler, value2, eventHandler);
+                    expected = current;
+                    _DMdrawCncEvents_DragOverExEventHandler updated = (_DMdrawCncEvents_DragOverExEventHandler)System.Delegate.Remove(expected, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref dragOverExHandler, updated, expected);
                 }
-                while ((eventHandler2 != eventHandler));
+                while ((current != expected));
             }
         }
         
@@ -732,27 +732,27 @@ namespace AxMDRAWCNCLib
         {
             add
             {
-                _DMdrawCncEvents_DragLeaveExEventHandler eventHandler;
-                _DMdrawCncEvents_DragLeaveExEventHandler eventHandler2 = dragLeaveExHandler;
+                _DMdrawCncEvents_DragLeaveExEventHandler expected;
+                _DMdrawCncEvents_DragLeaveExEventHandler current = dragLeaveExHandler;
                 do
                 {
-                    eventHandler = eventHandler2;
-                    _DMdrawCncEvents_DragLeaveExEventHandler value2 = (_DMdrawCncEvents_DragLeaveExEventHandler)System.Delegate.Combine(eventHandler, value);
-                    eventHandler2 = System.Threading.Interlocked.CompareExchange(ref dragLeaveExHandler, value2, eventHandler);
+                    expected = current;
+                    _DMdrawCncEvents_DragLeaveExEventHandler updated = (_DMdrawCncEvents_DragLeaveExEventHandler)System.Delegate.Combine(expected, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref dragLeaveExHandler, updated, expected);
                 }
-                while ((eventHandler2 != eventHandler));
+                while ((current != expected));
             }
             remove
             {
-                _DMdrawCncEvents_DragLeaveExEventHandler eventHandler;
-                _DMdrawCncEvents_DragLeaveExEventHandler eventHandler2 = dragLeaveExHandler;
+                _DMdrawCncEvents_DragLeaveExEventHandler expected;
+                _DMdrawCncEvents_DragLeaveExEventHandler current = dragLeaveExHandler;
                 do
                 {
-                    eventHandler = eventHandler2;
-                    _DMdrawCncEvents_DragLeaveExEventHandler value2 = (_DMdrawCncEvents_DragLeaveExEventHandler)System.Delegate.Remove(eventHandler, value);
-                    eventHandler2 = System.Threading.Interlocked.CompareExchange(ref dragLeaveExHandler, value2, eventHandler);
+                    expected = current;
+                    _DMdrawCncEvents_DragLeaveExEventHandler updated = (_DMdrawCncEvents_DragLeaveExEventHandler)System.Delegate.Remove(expected, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref dragLeaveExHandler, updated, expected);
                 }
-                while ((eventHandler2 != eventHandler));
+                while ((current != expected));
             }
         }
         
@@ -763,27 +763,27 @@ namespace AxMDRAWCNCLib
         {
             add
             {
-                _DMdrawCncEvents_DragDropExEventHandler eventHandler;
-                _DMdrawCncEvents_DragDropExEventHandler eventHandler2 = dragDropExHandler;
+                _DMdrawCncEvents_DragDropExEventHandler expected;
+                _DMdrawCncEvents_DragDropExEventHandler current = dragDropExHandler;
                 do
                 {
-                    eventHandler = eventHandler2;
-                    _DMdrawCncEvents_DragDropExEventHandler value2 = (_DMdrawCncEvents_DragDropExEventHandler)System.Delegate.Combine(eventHandler, value);
-                    eventHandler2 = System.Threading.Interlocked.CompareExchange(ref dragDropExHandler, value2, eventHandler);
+                    expected = current;
+                    _DMdrawCncEvents_DragDropExEventHandler updated = (_DMdrawCncEvents_DragDropExEventHandler)System.Delegate.Combine(expected, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref dragDropExHandler, updated, expected);
                 }
-                while ((eventHandler2 != eventHandler));
+                while ((current != expected));
             }
             remove
             {
-                _DMdrawCncEvents_DragDropExEventHandler eventHandler;
-                _DMdrawCncEvents_DragDropExEventHandler eventHandler2 = dragDropExHandler;
+                _DMdrawCncEvents_DragDropExEventHandler expected;
+                _DMdrawCncEvents_DragDropExEventHandler current = dragDropExHandler;
                 do
                 {
-                    eventHandler = eventHandler2;
-                    _DMdrawCncEvents_DragDropExEventHandler value2 = (_DMdrawCncEvents_DragDropExEventHandler)System.Delegate.Remove(eventHandler, value);
-                    eventHandler2 = System.Threading.Interlocked.CompareExchange(ref dragDropExHandler, value2, eventHandler);
+                    expected = current;
+                    _DMdrawCncEvents_DragDropExEventHandler updated = (_DMdrawCncEvents_DragDropExEventHandler)System.Delegate.Remove(expected, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref dragDropExHandler, updated, expected);
                 }
-                while ((eventHandler2 != eventHandler));
+                while ((current != expected));
             }
         }
         
@@ -794,27 +794,27 @@ namespace AxMDRAWCNCLib
         {
             add
             {
-                _DMdrawCncEvents_BeforeSaveEventHandler eventHandler;
-                _DMdrawCncEvents_BeforeSaveEventHandler eventHandler2 = beforeSaveHandler;
+                _DMdrawCncEvents_BeforeSaveEventHandler expected;
+                _DMdrawCncEvents_BeforeSaveEventHandler current = beforeSaveHandler;
                 do
                 {
-                    eventHandler = eventHandler2;
-                    _DMdrawCncEvents_BeforeSaveEventHandler value2 = (_DMdrawCncEvents_BeforeSaveEventHandler)System.Delegate.Combine(eventHandler, value);
-                    eventHandler2 = System.Threading.Interlocked.CompareExchange(ref beforeSaveHandler, value2, eventHandler);
+                    expected = current;
+                    _DMdrawCncEvents_BeforeSaveEventHandler updated = (_DMdrawCncEvents_BeforeSaveEventHandler)System.Delegate.Combine(expected, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref beforeSaveHandler, updated, expected);
                 }
-                while ((eventHandler2 != eventHandler));
+                while ((current != expected));
             }
             remove
             {
-                _DMdrawCncEvents_BeforeSaveEventHandler eventHandler;
-                _DMdrawCncEvents_BeforeSaveEventHandler eventHandler2 = beforeSaveHandler;
+                _DMdrawCncEvents_BeforeSaveEventHandler expected;
+                _DMdrawCncEvents_BeforeSaveEventHandler current = beforeSaveHandler;
                 do
                 {
-                    eventHandler = eventHandler2;
-                    _DMdrawCncEvents_BeforeSaveEventHandler value2 = (_DMdrawCncEvents_BeforeSaveEventHandler)System.Delegate.Remove(eventHandler, value);
-                    eventHandler2 = System.Threading.Interlocked.CompareExchange(ref beforeSaveHandler, value2, eventHandler);
+                    expected = current;
+                    _DMdrawCncEvents_BeforeSaveEventHandler updated = (_DMdrawCncEvents_BeforeSaveEventHandler)System.Delegate.Remove(expected, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref beforeSaveHandler, updated, expected);
                 }
-                while ((eventHandler2 != eventHandler));
+                while ((current != expected));
             }
         }
         
@@ -825,27 +825,27 @@ namespace AxMDRAWCNCLib
         {
             add
             {
-                _DMdrawCncEvents_AfterSaveEventHandler eventHandler;
-                _DMdrawCncEvents_AfterSaveEventHandler eventHandler2 = afterSaveHandler;
+                _DMdrawCncEvents_AfterSaveEventHandler expected;
+                _DMdrawCncEvents_AfterSaveEventHandler current = afterSaveHandler;
                 do
                 {
-                    eventHandler = eventHandler2;
-                    _DMdrawCncEvents_AfterSaveEventHandler value2 = (_DMdrawCncEvents_AfterSaveEventHandler)System.Delegate.Combine(eventHandler, value);
-                    eventHandler2 = System.Threading.Interlocked.CompareExchange(ref afterSaveHandler, value2, eventHandler);
+                    expected = current;
+                    _DMdrawCncEvents_AfterSaveEventHandler updated = (_DMdrawCncEvents_AfterSaveEventHandler)System.Delegate.Combine(expected, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref afterSaveHandler, updated, expected);
                 }
-                while ((eventHandler2 != eventHandler));
+                while ((current != expected));
             }
             remove
             {
-                _DMdrawCncEvents_AfterSaveEventHandler eventHandler;
-                _DMdrawCncEvents_AfterSaveEventHandler eventHandler2 = afterSaveHandler;
+                _DMdrawCncEvents_AfterSaveEventHandler expected;
+                _DMdrawCncEvents_AfterSaveEventHandler current = afterSaveHandler;
                 do
                 {
-                    eventHandler = eventHandler2;
-                    _DMdrawCncEvents_AfterSaveEventHandler value2 = (_DMdrawCncEvents_AfterSaveEventHandler)System.Delegate.Remove(eventHandler, value);
-                    eventHandler2 = System.Threading.Interlocked.CompareExchange(ref afterSaveHandler, value2, eventHandler);
+                    expected = current;
+                    _DMdrawCncEvents_AfterSaveEventHandler updated = (_DMdrawCncEvents_AfterSaveEventHandler)System.Delegate.Remove(expected, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref afterSaveHandler, updated, expected);
                 }
-                while ((eventHandler2 != eventHandler));
+                while ((current != expected));
             }
         }
         
@@ -856,27 +856,27 @@ namespace AxMDRAWCNCLib
         {
             add
             {
-                _DMdrawCncEvents_GetNcDataEventHandler eventHandler;
-                _DMdrawCncEvents_GetNcDataEventHandler eventHandler2 = getNcDataHandler;
+                _DMdrawCncEvents_GetNcDataEventHandler expected;
+                _DMdrawCncEvents_GetNcDataEventHandler current = getNcDataHandler;
                 do
                 {
-                    eventHandler = eventHandler2;
-                    _DMdrawCncEvents_GetNcDataEventHandler value2 = (_DMdrawCncEvents_GetNcDataEventHandler)System.Delegate.Combine(eventHandler, value);
-                    eventHandler2 = System.Threading.Interlocked.CompareExchange(ref getNcDataHandler, value2, eventHandler);
+                    expected = current;
+                    _DMdrawCncEvents_GetNcDataEventHandler updated = (_DMdrawCncEvents_GetNcDataEventHandler)System.Delegate.Combine(expected, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref getNcDataHandler, updated, expected);
                 }
-                while ((eventHandler2 != eventHandler));
+                while ((current != expected));
             }
             remove
             {
-                _DMdrawCncEvents_GetNcDataEventHandler eventHandler;
-                _DMdrawCncEvents_GetNcDataEventHandler eventHandler2 = getNcDataHandler;
+                _DMdrawCncEvents_GetNcDataEventHandler expected;
+                _DMdrawCncEvents_GetNcDataEventHandler current = getNcDataHandler;
                 do
                 {
-                    eventHandler = eventHandler2;
-                    _DMdrawCncEvents_GetNcDataEventHandler value2 = (_DMdrawCncEvents_GetNcDataEventHandler)System.Delegate.Remove(eventHandler, value);
-                    eventHandler2 = System.Threading.Interlocked.CompareExchange(ref getNcDataHandler, value2, eventHandler);
+                    expected = current;
+                    _DMdrawCncEvents_GetNcDataEventHandler updated = (_DMdrawCncEvents_GetNcDataEventHandler)System.Delegate.Remove(expected, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref getNcDataHandler, updated, expected);
                 }
-                while ((eventHandler2 != eventHandler));
+                while ((current != expected));
             }
         }
         
@@ -887,27 +887,27 @@ namespace AxMDRAWCNCLib
         {
             add
             {
-                _DMdrawCncEvents_DeleteQuaerEventHandler eventHandler;
-                _DMdrawCncEvents_DeleteQuaerEventHandler eventHandler2 = deleteQuaerHandler;
+                _DMdrawCncEvents_DeleteQuaerEventHandler expected;
+                _DMdrawCncEvents_DeleteQuaerEventHandler current = deleteQuaerHandler;
                 do
                 {
-                    eventHandler = eventHandler2;
-                    _DMdrawCncEvents_DeleteQuaerEventHandler value2 = (_DMdrawCncEvents_DeleteQuaerEventHandler)System.Delegate.Combine(eventHandler, value);
-                    eventHandler2 = System.Threading.Interlocked.CompareExchange(ref deleteQuaerHandler, value2, eventHandler);
+                    expected = current;
+                    _DMdrawCncEvents_DeleteQuaerEventHandler updated = (_DMdrawCncEvents_DeleteQuaerEventHandler)System.Delegate.Combine(expected, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref deleteQuaerHandler, updated, expected);
                 }
-                while ((eventHandler2 != eventHandler));
+                while ((current != expected));
             }
             remove
             {
-                _DMdrawCncEvents_DeleteQuaerEventHandler eventHandler;
-                _DMdrawCncEvents_DeleteQuaerEventHandler eventHandler2 = deleteQuaerHandler;
+                _DMdrawCncEvents_DeleteQuaerEventHandler expected;
+                _DMdrawCncEvents_DeleteQuaerEventHandler current = deleteQuaerHandler;
                 do
                 {
-                    eventHandler = eventHandler2;
-                    _DMdrawCncEvents_DeleteQuaerEventHandler value2 = (_DMdrawCncEvents_DeleteQuaerEventHandler)System.Delegate.Remove(eventHandler, value);
-                    eventHandler2 = System.Threading.Interlocked.CompareExchange(ref deleteQuaerHandler, value2, eventHandler);
+                    expected = current;
+                    _DMdrawCncEvents_DeleteQuaerEventHandler updated = (_DMdrawCncEvents_DeleteQuaerEventHandler)System.Delegate.Remove(expected, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref deleteQuaerHandler, updated, expected);
                 }
-                while ((eventHandler2 != eventHandler));
+                while ((current != expected));
             }
         }
         
@@ -918,27 +918,27 @@ namespace AxMDRAWCNCLib
         {
             add
             {
-                _DMdrawCncEvents_MenuEventEventHandler eventHandler;
-                _DMdrawCncEvents_MenuEventEventHandler eventHandler2 = menuEventHandler;
+                _DMdrawCncEvents_MenuEventEventHandler expected;
+                _DMdrawCncEvents_MenuEventEventHandler current = menuEventHandler;
                 do
                 {
-                    eventHandler = eventHandler2;
-                    _DMdrawCncEvents_MenuEventEventHandler value2 = (_DMdrawCncEvents_MenuEventEventHandler)System.Delegate.Combine(eventHandler, value);
-                    eventHandler2 = System.Threading.Interlocked.CompareExchange(ref menuEventHandler, value2, eventHandler);
+                    expected = current;
+                    _DMdrawCncEvents_MenuEventEventHandler updated = (_DMdrawCncEvents_MenuEventEventHandler)System.Delegate.Combine(expected, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref menuEventHandler, updated, expected);
                 }
-                while ((eventHandler2 != eventHandler));
+                while ((current != expected));
             }
             remove
             {
-                _DMdrawCncEvents_MenuEventEventHandler eventHandler;
-                _DMdrawCncEvents_MenuEventEventHandler eventHandler2 = menuEventHandler;
+                _DMdrawCncEvents_MenuEventEventHandler expected;
+                _DMdrawCncEvents_MenuEventEventHandler current = menuEventHandler;
                 do
                 {
-                    eventHandler = eventHandler2;
-                    _DMdrawCncEvents_MenuEventEventHandler value2 = (_DMdrawCncEvents_MenuEventEventHandler)System.Delegate.Remove(eventHandler, value);
-                    eventHandler2 = System.Threading.Interlocked.CompareExchange(ref menuEventHandler, value2, eventHandler);
+                    expected = current;
+                    _DMdrawCncEvents_MenuEventEventHandler updated = (_DMdrawCncEvents_MenuEventEventHandler)System.Delegate.Remove(expected, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref menuEventHandler, updated, expected);
                 }
-                while ((eventHandler2 != eventHandler));
+                while ((current != expected));
             }
         }
         
@@ -949,27 +949,27 @@ namespace AxMDRAWCNCLib
         {
             add
             {
-                _DMdrawCncEvents_OnPaintEventHandler eventHandler;
-                _DMdrawCncEvents_OnPaintEventHandler eventHandler2 = onPaintHandler;
+                _DMdrawCncEvents_OnPaintEventHandler expected;
+                _DMdrawCncEvents_OnPaintEventHandler current = onPaintHandler;
                 do
                 {
-                    eventHandler = eventHandler2;
-                    _DMdrawCncEvents_OnPaintEventHandler value2 = (_DMdrawCncEvents_OnPaintEventHandler)System.Delegate.Combine(eventHandler, value);
-                    eventHandler2 = System.Threading.Interlocked.CompareExchange(ref onPaintHandler, value2, eventHandler);
+                    expected = current;
+                    _DMdrawCncEvents_OnPaintEventHandler updated = (_DMdrawCncEvents_OnPaintEventHandler)System.Delegate.Combine(expected, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref onPaintHandler, updated, expected);
                 }
-                while ((eventHandler2 != eventHandler));
+                while ((current != expected));
             }
             remove
             {
-                _DMdrawCncEvents_OnPaintEventHandler eventHandler;
-                _DMdrawCncEvents_OnPaintEventHandler eventHandler2 = onPaintHandler;
+                _DMdrawCncEvents_OnPaintEventHandler expected;
+                _DMdrawCncEvents_OnPaintEventHandler current = onPaintHandler;
                 do
                 {
-                    eventHandler = eventHandler2;
-                    _DMdrawCncEvents_OnPaintEventHandler value2 = (_DMdrawCncEvents_OnPaintEventHandler)System.Delegate.Remove(eventHandler, value);
-                    eventHandler2 = System.Threading.Interlocked.CompareExchange(ref onPaintHandler, value2, eventHandler);
+                    expected = current;
+                    _DMdrawCncEvents_OnPaintEventHandler updated = (_DMdrawCncEvents_OnPaintEventHandler)System.Delegate.Remove(expected, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref onPaintHandler, updated, expected);
                 }
-                while ((eventHandler2 != eventHandler));
+                while ((current != expected));
             }
         }
         
@@ -980,27 +980,27 @@ namespace AxMDRAWCNCLib
         {
             add
             {
-                _DMdrawCncEvents_AfterMouseUpEventHandler eventHandler;
-                _DMdrawCncEvents_AfterMouseUpEventHandler eventHandler2 = afterMouseUpHandler;
+                _DMdrawCncEvents_AfterMouseUpEventHandler expected;
+                _DMdrawCncEvents_AfterMouseUpEventHandler current = afterMouseUpHandler;
                 do
                 {
-                    eventHandler = eventHandler2;
-                    _DMdrawCncEvents_AfterMouseUpEventHandler value2 = (_DMdrawCncEvents_AfterMouseUpEventHandler)System.Delegate.Combine(eventHandler, value);
-                    eventHandler2 = System.Threading.Interlocked.CompareExchange(ref afterMouseUpHandler, value2, eventHandler);
+                    expected = current;
+                    _DMdrawCncEvents_AfterMouseUpEventHandler updated = (_DMdrawCncEvents_AfterMouseUpEventHandler)System.Delegate.Combine(expected, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref afterMouseUpHandler, updated, expected);
                 }
-                while ((eventHandler2 != eventHandler));
+                while ((current != expected));
             }
             remove
             {
-                _DMdrawCncEvents_AfterMouseUpEventHandler eventHandler;
-                _DMdrawCncEvents_AfterMouseUpEventHandler eventHandler2 = afterMouseUpHandler;
+                _DMdrawCncEvents_AfterMouseUpEventHandler expected;
+                _DMdrawCncEvents_AfterMouseUpEventHandler current = afterMouseUpHandler;
                 do
                 {
-                    eventHandler = eventHandler2;
-                    _DMdrawCncEvents_AfterMouseUpEventHandler value2 = (_DMdrawCncEvents_AfterMouseUpEventHandler)System.Delegate.Remove(eventHandler, value);
-                    eventHandler2 = System.Threading.Interlocked.CompareExchange(ref afterMouseUpHandler, value2, eventHandler);
+                    expected = current;
+                    _DMdrawCncEvents_AfterMouseUpEventHandler updated = (_DMdrawCncEvents_AfterMouseUpEventHandler)System.Delegate.Remove(expected, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref afterMouseUpHandler, updated, expected);
                 }
-                while ((eventHandler2 != eventHandler));
+                while ((current != expected));
             }
         }
 
@@ -1011,27 +1011,27 @@ namespace AxMDRAWCNCLib
         {
             add
             {
-                _DMdrawCncEvents_AfterDrawEventHandler eventHandler;
-                _DMdrawCncEvents_AfterDrawEventHandler eventHandler2 = afterDrawHandler;
+                _DMdrawCncEvents_AfterDrawEventHandler expected;
+                _DMdrawCncEvents_AfterDrawEventHandler current = afterDrawHandler;
                 do
                 {
-                    eventHandler = eventHandler2;
-                    _DMdrawCncEvents_AfterDrawEventHandler value2 = (_DMdrawCncEvents_AfterDrawEventHandler)System.Delegate.Combine(eventHandler, value);
-                    eventHandler2 = System.Threading.Interlocked.CompareExchange(ref afterDrawHandler, value2, eventHandler);
+                    expected = current;
+                    _DMdrawCncEvents_AfterDrawEventHandler updated = (_DMdrawCncEvents_AfterDrawEventHandler)System.Delegate.Combine(expected, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref afterDrawHandler, updated, expected);
                 }
-                while ((eventHandler2 != eventHandler));
+                while ((current != expected));
             }
             remove
             {
-                _DMdrawCncEvents_AfterDrawEventHandler eventHandler;
-                _DMdrawCncEvents_AfterDrawEventHandler eventHandler2 = afterDrawHandler;
+                _DMdrawCncEvents_AfterDrawEventHandler expected;
+                _DMdrawCncEvents_AfterDrawEventHandler current = afterDrawHandler;
                 do
                 {
-                    eventHandler = eventHandler2;
-                    _DMdrawCncEvents_AfterDrawEventHandler value2 = (_DMdrawCncEvents_AfterDrawEventHandler)System.Delegate.Remove(eventHandler, value);
-                    eventHandler2 = System.Threading.Interlocked.CompareExchange(ref afterDrawHandler, value2, eventHandler);
+                    expected = current;
+                    _DMdrawCncEvents_AfterDrawEventHandler updated = (_DMdrawCncEvents_AfterDrawEventHandler)System.Delegate.Remove(expected, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref afterDrawHandler, updated, expected);
                 }
-                while ((eventHandler2 != eventHandler));
+                while ((current != expected));
             }
         }
         
@@ -1042,27 +1042,27 @@ namespace AxMDRAWCNCLib
         {
             add
             {
-                _DMdrawCncEvents_PostPrintEventHandler eventHandler;
-                _DMdrawCncEvents_PostPrintEventHandler eventHandler2 = postPrintHandler;
+                _DMdrawCncEvents_PostPrintEventHandler expected;
+                _DMdrawCncEvents_PostPrintEventHandler current = postPrintHandler;
                 do
                 {
-                    eventHandler = eventHandler2;
-                    _DMdrawCncEvents_PostPrintEventHandler value2 = (_DMdrawCncEvents_PostPrintEventHandler)System.Delegate.Combine(eventHandler, value);
-                    eventHandler2 = System.Threading.Interlocked.CompareExchange(ref postPrintHandler, value2, eventHandler);
+                    expected = current;
+                    _DMdrawCncEvents_PostPrintEventHandler updated = (_DMdrawCncEvents_PostPrintEventHandler)System.Delegate.Combine(expected, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref postPrintHandler, updated, expected);
                 }
-                while ((eventHandler2 != eventHandler));
+                while ((current != expected));
             }
             remove
             {
-                _DMdrawCncEvents_PostPrintEventHandler eventHandler;
-                _DMdrawCncEvents_PostPrintEventHandler eventHandler2 = postPrintHandler;
+                _DMdrawCncEvents_PostPrintEventHandler expected;
+                _DMdrawCncEvents_PostPrintEventHandler current = postPrintHandler;
                 do
                 {
-                    eventHandler = eventHandler2;
-                    _DMdrawCncEvents_PostPrintEventHandler value2 = (_DMdrawCncEvents_PostPrintEventHandler)System.Delegate.Remove(eventHandler, value);
-                    eventHandler2 = System.Threading.Interlocked.CompareExchange(ref postPrintHandler, value2, eventHandler);
+                    expected = current;
+                    _DMdrawCncEvents_PostPrintEventHandler updated = (_DMdrawCncEvents_PostPrintEventHandler)System.Delegate.Remove(expected, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref postPrintHandler, updated, expected);
                 }
-                while ((eventHandler2 != eventHandler));
+                while ((current != expected));
             }
         }
         
@@ -1073,27 +1073,27 @@ namespace AxMDRAWCNCLib
         {
             add
             {
-                _DMdrawCncEvents_PostPrintEmptyEventHandler eventHandler;
-                _DMdrawCncEvents_PostPrintEmptyEventHandler eventHandler2 = postPrintEmptyHandler;
+                _DMdrawCncEvents_PostPrintEmptyEventHandler expected;
+                _DMdrawCncEvents_PostPrintEmptyEventHandler current = postPrintEmptyHandler;
                 do
                 {
-                    eventHandler = eventHandler2;
-                    _DMdrawCncEvents_PostPrintEmptyEventHandler value2 = (_DMdrawCncEvents_PostPrintEmptyEventHandler)System.Delegate.Combine(eventHandler, value);
-                    eventHandler2 = System.Threading.Interlocked.CompareExchange(ref postPrintEmptyHandler, value2, eventHandler);
+                    expected = current;
+                    _DMdrawCncEvents_PostPrintEmptyEventHandler updated = (_DMdrawCncEvents_PostPrintEmptyEventHandler)System.Delegate.Combine(expected, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref postPrintEmptyHandler, updated, expected);
                 }
-                while ((eventHandler2 != eventHandler));
+                while ((current != expected));
             }
             remove
             {
-                _DMdrawCncEvents_PostPrintEmptyEventHandler eventHandler;
-                _DMdrawCncEvents_PostPrintEmptyEventHandler eventHandler2 = postPrintEmptyHandler;
+                _DMdrawCncEvents_PostPrintEmptyEventHandler expected;
+                _DMdrawCncEvents_PostPrintEmptyEventHandler current = postPrintEmptyHandler;
                 do
                 {
-                    eventHandler = eventHandler2;
-                    _DMdrawCncEvents_PostPrintEmptyEventHandler value2 = (_DMdrawCncEvents_PostPrintEmptyEventHandler)System.Delegate.Remove(eventHandler, value);
-                    eventHandler2 = System.Threading.Interlocked.CompareExchange(ref postPrintEmptyHandler, value2, eventHandler);
+                    expected = current;
+                    _DMdrawCncEvents_PostPrintEmptyEventHandler updated = (_DMdrawCncEvents_PostPrintEmptyEventHandler)System.Delegate.Remove(expected, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref postPrintEmptyHandler, updated, expected);
                 }
-                while ((eventHandler2 != eventHandler));
+                while ((current != expected));
             }
         }
         
@@ -1104,27 +1104,27 @@ namespace AxMDRAWCNCLib
         {
             add
             {
-                _DMdrawCncEvents_MouseWheelEXEventHandler eventHandler;
-                _DMdrawCncEvents_MouseWheelEXEventHandler eventHandler2 = mouseWheelExHandler;
+                _DMdrawCncEvents_MouseWheelEXEventHandler expected;
+                _DMdrawCncEvents_MouseWheelEXEventHandler current = mouseWheelExHandler;
                 do
                 {
-                    eventHandler = eventHandler2;
-                    _DMdrawCncEvents_MouseWheelEXEventHandler value2 = (_DMdrawCncEvents_MouseWheelEXEventHandler)System.Delegate.Combine(eventHandler, value);
-                    eventHandler2 = System.Threading.Interlocked.CompareExchange(ref mouseWheelExHandler, value2, eventHandler);
+                    expected = current;
+                    _DMdrawCncEvents_MouseWheelEXEventHandler updated = (_DMdrawCncEvents_MouseWheelEXEventHandler)System.Delegate.Combine(expected, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref mouseWheelExHandler, updated, expected);
                 }
-                while ((eventHandler2 != eventHandler));
+                while ((current != expected));
             }
             remove
             {
-                _DMdrawCncEvents_MouseWheelEXEventHandler eventHandler;
-                _DMdrawCncEvents_MouseWheelEXEventHandler eventHandler2 = mouseWheelExHandler;
+                _DMdrawCncEvents_MouseWheelEXEventHandler expected;
+                _DMdrawCncEvents_MouseWheelEXEventHandler current = mouseWheelExHandler;
                 do
                 {
-                    eventHandler = eventHandler2;
-                    _DMdrawCncEvents_MouseWheelEXEventHandler value2 = (_DMdrawCncEvents_MouseWheelEXEventHandler)System.Delegate.Remove(eventHandler, value);
-                    eventHandler2 = System.Threading.Interlocked.CompareExchange(ref mouseWheelExHandler, value2, eventHandler);
+                    expected = current;
+                    _DMdrawCncEvents_MouseWheelEXEventHandler updated = (_DMdrawCncEvents_MouseWheelEXEventHandler)System.Delegate.Remove(expected, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref mouseWheelExHandler, updated, expected);
                 }
-                while ((eventHandler2 != eventHandler));
+                while ((current != expected));
             }
         }
         
@@ -1135,27 +1135,27 @@ namespace AxMDRAWCNCLib
         {
             add
             {
-                _DMdrawCncEvents_AfterMouseDownEventHandler eventHandler;
-                _DMdrawCncEvents_AfterMouseDownEventHandler eventHandler2 = afterMouseDownHandler;
+                _DMdrawCncEvents_AfterMouseDownEventHandler expected;
+                _DMdrawCncEvents_AfterMouseDownEventHandler current = afterMouseDownHandler;
                 do
                 {
-                    eventHandler = eventHandler2;
-                    _DMdrawCncEvents_AfterMouseDownEventHandler value2 = (_DMdrawCncEvents_AfterMouseDownEventHandler)System.Delegate.Combine(eventHandler, value);
-                    eventHandler2 = System.Threading.Interlocked.CompareExchange(ref afterMouseDownHandler, value2, eventHandler);
+                    expected = current;
+                    _DMdrawCncEvents_AfterMouseDownEventHandler updated = (_DMdrawCncEvents_AfterMouseDownEventHandler)System.Delegate.Combine(expected, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref afterMouseDownHandler, updated, expected);
                 }
-                while ((eventHandler2 != eventHandler));
+                while ((current != expected));
             }
             remove
             {
-                _DMdrawCncEvents_AfterMouseDownEventHandler eventHandler;
-                _DMdrawCncEvents_AfterMouseDownEventHandler eventHandler2 = afterMouseDownHandler;
+                _DMdrawCncEvents_AfterMouseDownEventHandler expected;
+                _DMdrawCncEvents_AfterMouseDownEventHandler current = afterMouseDownHandler;
                 do
                 {
-                    eventHandler = eventHandler2;
-                    _DMdrawCncEvents_AfterMouseDownEventHandler value2 = (_DMdrawCncEvents_AfterMouseDownEventHandler)System.Delegate.Remove(eventHandler, value);
-                    eventHandler2 = System.Threading.Interlocked.CompareExchange(ref afterMouseDownHandler, value2, eventHandler);
+                    expected = current;
+                    _DMdrawCncEvents_AfterMouseDownEventHandler updated = (_DMdrawCncEvents_AfterMouseDownEventHandler)System.Delegate.Remove(expected, value);
+                    current = System.Threading.Interlocked.CompareExchange(ref afterMouseDownHandler, updated, expected);
                 }
-                while ((eventHandler2 != eventHandler));
+                while ((current != expected));
             }
         }
     }

@@ -717,7 +717,7 @@ public partial class AxMdrawCnc : System.Windows.Forms.AxHost {
             throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetAngleBetween", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
         }
         double retVal;
-        retVal = ((double)(this.control.GetAngleBetween(p0x, p0y, p1x, p1y, p2x, p2y, p3x, p3y)));
+        retVal = this.control.GetAngleBetween(p0x, p0y, p1x, p1y, p2x, p2y, p3x, p3y);
         return retVal;
     }
     
@@ -727,7 +727,7 @@ public partial class AxMdrawCnc : System.Windows.Forms.AxHost {
             throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetLineLength", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
         }
         double retVal;
-        retVal = ((double)(this.control.GetLineLength(p0x, p0y, p1x, p1y)));
+        retVal = this.control.GetLineLength(p0x, p0y, p1x, p1y);
         return retVal;
     }
     

@@ -609,23 +609,23 @@ namespace AxMDRAWCNCLib
 		{
 			add
 			{
-				_DMdrawCncEvents_MouseDownEventHandler h = mouseDownHandler;
-				_DMdrawCncEvents_MouseDownEventHandler h2;
+				_DMdrawCncEvents_MouseDownEventHandler current = mouseDownHandler;
+				_DMdrawCncEvents_MouseDownEventHandler expected;
 				do {
-					h2 = h;
-					_DMdrawCncEvents_MouseDownEventHandler h3 = (_DMdrawCncEvents_MouseDownEventHandler)System.Delegate.Combine(h2, value);
-					h = System.Threading.Interlocked.CompareExchange(ref mouseDownHandler, h3, h2);
-				} while (((object)h != (object)h2));
+					expected = current;
+					_DMdrawCncEvents_MouseDownEventHandler updated = (_DMdrawCncEvents_MouseDownEventHandler)System.Delegate.Combine(expected, value);
+					current = System.Threading.Interlocked.CompareExchange(ref mouseDownHandler, updated, expected);
+				} while (((object)current != (object)expected));
 			}
 			remove
 			{
-				_DMdrawCncEvents_MouseDownEventHandler h = mouseDownHandler;
-				_DMdrawCncEvents_MouseDownEventHandler h2;
+				_DMdrawCncEvents_MouseDownEventHandler current = mouseDownHandler;
+				_DMdrawCncEvents_MouseDownEventHandler expected;
 				do {
-					h2 = h;
-					_DMdrawCncEvents_MouseDownEventHandler h3 = (_DMdrawCncEvents_MouseDownEventHandler)System.Delegate.Remove(h2, value);
-					h = System.Threading.Interlocked.CompareExchange(ref mouseDownHandler, h3, h2);
-				} while (((object)h != (object)h2));
+					expected = current;
+					_DMdrawCncEvents_MouseDownEventHandler updated = (_DMdrawCncEvents_MouseDownEventHandler)System.Delegate.Remove(expected, value);
+					current = System.Threading.Interlocked.CompareExchange(ref mouseDownHandler, updated, expected);
+				} while (((object)current != (object)expected));
 			}
 		}
 		
@@ -633,23 +633,23 @@ namespace AxMDRAWCNCLib
 		{
 			add
 			{
-				_DMdrawCncEvents_MouseMoveEventHandler h = this.mouseMoveHandler;
-				_DMdrawCncEvents_MouseMoveEventHandler h2;
+				_DMdrawCncEvents_MouseMoveEventHandler current = this.mouseMoveHandler;
+				_DMdrawCncEvents_MouseMoveEventHandler expected;
 				do {
-					h2 = h;
-					_DMdrawCncEvents_MouseMoveEventHandler h3 = (_DMdrawCncEvents_MouseMoveEventHandler)System.Delegate.Combine(h2, value);
-					h = System.Threading.Interlocked.CompareExchange(ref this.mouseMoveHandler, h3, h2);
-				} while (((object)h != (object)h2));
+					expected = current;
+					_DMdrawCncEvents_MouseMoveEventHandler updated = (_DMdrawCncEvents_MouseMoveEventHandler)System.Delegate.Combine(expected, value);
+					current = System.Threading.Interlocked.CompareExchange(ref this.mouseMoveHandler, updated, expected);
+				} while (((object)current != (object)expected));
 			}
 			remove
 			{
-				_DMdrawCncEvents_MouseMoveEventHandler h = this.mouseMoveHandler;
-				_DMdrawCncEvents_MouseMoveEventHandler h2;
+				_DMdrawCncEvents_MouseMoveEventHandler current = this.mouseMoveHandler;
+				_DMdrawCncEvents_MouseMoveEventHandler expected;
 				do {
-					h2 = h;
-					_DMdrawCncEvents_MouseMoveEventHandler h3 = (_DMdrawCncEvents_MouseMoveEventHandler)System.Delegate.Remove(h2, value);
-					h = System.Threading.Interlocked.CompareExchange(ref this.mouseMoveHandler, h3, h2);
-				} while (((object)h != (object)h2));
+					expected = current;
+					_DMdrawCncEvents_MouseMoveEventHandler updated = (_DMdrawCncEvents_MouseMoveEventHandler)System.Delegate.Remove(expected, value);
+					current = System.Threading.Interlocked.CompareExchange(ref this.mouseMoveHandler, updated, expected);
+				} while (((object)current != (object)expected));
 			}
 		}
 		
@@ -657,23 +657,23 @@ namespace AxMDRAWCNCLib
 		{
 			add
 			{
-				_DMdrawCncEvents_MouseUpEventHandler h = mouseUpHandler;
-				_DMdrawCncEvents_MouseUpEventHandler h2;
+				_DMdrawCncEvents_MouseUpEventHandler current = mouseUpHandler;
+				_DMdrawCncEvents_MouseUpEventHandler expected;
 				do {
-					h2 = h;
-					_DMdrawCncEvents_MouseUpEventHandler h3 = (_DMdrawCncEvents_MouseUpEventHandler)System.Delegate.Combine(h2, value);
-					h = System.Threading.Interlocked.CompareExchange(ref mouseUpHandler, h3, h2);
-				} while (((object)h != (object)h2));
+					expected = current;
+					_DMdrawCncEvents_MouseUpEventHandler updated = (_DMdrawCncEvents_MouseUpEventHandler)System.Delegate.Combine(expected, value);
+					current = System.Threading.Interlocked.CompareExchange(ref mouseUpHandler, updated, expected);
+				} while (((object)current != (object)expected));
 			}
 			remove
 			{
-				_DMdrawCncEvents_MouseUpEventHandler h = mouseUpHandler;
-				_DMdrawCncEvents_MouseUpEventHandler h2;
+				_DMdrawCncEvents_MouseUpEventHandler current = mouseUpHandler;
+				_DMdrawCncEvents_MouseUpEventHandler expected;
 				do {
-					h2 = h;
-					_DMdrawCncEvents_MouseUpEventHandler h3 = (_DMdrawCncEvents_MouseUpEventHandler)System.Delegate.Remove(h2, value);
-					h = System.Threading.Interlocked.CompareExchange(ref mouseUpHandler, h3, h2);
-				} while (((object)h != (object)h2));
+					expected = current;
+					_DMdrawCncEvents_MouseUpEventHandler updated = (_DMdrawCncEvents_MouseUpEventHandler)System.Delegate.Remove(expected, value);
+					current = System.Threading.Interlocked.CompareExchange(ref mouseUpHandler, updated, expected);
+				} while (((object)current != (object)expected));
 			}
 		}
 		
@@ -681,23 +681,23 @@ namespace AxMDRAWCNCLib
 		{
 			add
 			{
-				_DMdrawCncEvents_KeyDownEventHandler h = this.keyDownHandler;
-				_DMdrawCncEvents_KeyDownEventHandler h2;
+				_DMdrawCncEvents_KeyDownEventHandler current = this.keyDownHandler;
+				_DMdrawCncEvents_KeyDownEventHandler expected;
 				do {
-					h2 = h;
-					_DMdrawCncEvents_KeyDownEventHandler h3 = (_DMdrawCncEvents_KeyDownEventHandler)System.Delegate.Combine(h2, value);
-					h = System.Threading.Interlocked.CompareExchange(ref this.keyDownHandler, h3, h2);
-				} while (((object)h != (object)h2));
+					expected = current;
+					_DMdrawCncEvents_KeyDownEventHandler updated = (_DMdrawCncEvents_KeyDownEventHandler)System.Delegate.Combine(expected, value);
+					current = System.Threading.Interlocked.CompareExchange(ref this.keyDownHandler, updated, expected);
+				} while (((object)current != (object)expected));
 			}
 			remove
 			{
-				_DMdrawCncEvents_KeyDownEventHandler h = this.keyDownHandler;
-				_DMdrawCncEvents_KeyDownEventHandler h2;
+				_DMdrawCncEvents_KeyDownEventHandler current = this.keyDownHandler;
+				_DMdrawCncEvents_KeyDownEventHandler expected;
 				do {
-					h2 = h;
-					_DMdrawCncEvents_KeyDownEventHandler h3 = (_DMdrawCncEvents_KeyDownEventHandler)System.Delegate.Remove(h2, value);
-					h = System.Threading.Interlocked.CompareExchange(ref this.keyDownHandler, h3, h2);
-				} while (((object)h != (object)h2));
+					expected = current;
+					_DMdrawCncEvents_KeyDownEventHandler updated = (_DMdrawCncEvents_KeyDownEventHandler)System.Delegate.Remove(expected, value);
+					current = System.Threading.Interlocked.CompareExchange(ref this.keyDownHandler, updated, expected);
+				} while (((object)current != (object)expected));
 			}
 		}
 		
@@ -705,23 +705,23 @@ namespace AxMDRAWCNCLib
 		{
 			add
 			{
-				_DMdrawCncEvents_KeyPressEventHandler h = this.keyPressHandler;
-				_DMdrawCncEvents_KeyPressEventHandler h2;
+				_DMdrawCncEvents_KeyPressEventHandler current = this.keyPressHandler;
+				_DMdrawCncEvents_KeyPressEventHandler expected;
 				do {
-					h2 = h;
-					_DMdrawCncEvents_KeyPressEventHandler h3 = (_DMdrawCncEvents_KeyPressEventHandler)System.Delegate.Combine(h2, value);
-					h = System.Threading.Interlocked.CompareExchange(ref this.keyPressHandler, h3, h2);
-				} while (((object)h != (object)h2));
+					expected = current;
+					_DMdrawCncEvents_KeyPressEventHandler updated = (_DMdrawCncEvents_KeyPressEventHandler)System.Delegate.Combine(expected, value);
+					current = System.Threading.Interlocked.CompareExchange(ref this.keyPressHandler, updated, expected);
+				} while (((object)current != (object)expected));
 			}
 			remove
 			{
-				_DMdrawCncEvents_KeyPressEventHandler h = this.keyPressHandler;
-				_DMdrawCncEvents_KeyPressEventHandler h2;
+				_DMdrawCncEvents_KeyPressEventHandler current = this.keyPressHandler;
+				_DMdrawCncEvents_KeyPressEventHandler expected;
 				do {
-					h2 = h;
-					_DMdrawCncEvents_KeyPressEventHandler h3 = (_DMdrawCncEvents_KeyPressEventHandler)System.Delegate.Remove(h2, value);
-					h = System.Threading.Interlocked.CompareExchange(ref this.keyPressHandler, h3, h2);
-				} while (((object)h != (object)h2));
+					expected = current;
+					_DMdrawCncEvents_KeyPressEventHandler updated = (_DMdrawCncEvents_KeyPressEventHandler)System.Delegate.Remove(expected, value);
+					current = System.Threading.Interlocked.CompareExchange(ref this.keyPressHandler, updated, expected);
+				} while (((object)current != (object)expected));
 			}
 		}
 		
@@ -729,23 +729,23 @@ namespace AxMDRAWCNCLib
 		{
 			add
 			{
-				_DMdrawCncEvents_KeyUpEventHandler h = this.keyUpHandler;
-				_DMdrawCncEvents_KeyUpEventHandler h2;
+				_DMdrawCncEvents_KeyUpEventHandler current = this.keyUpHandler;
+				_DMdrawCncEvents_KeyUpEventHandler expected;
 				do {
-					h2 = h;
-					_DMdrawCncEvents_KeyUpEventHandler h3 = (_DMdrawCncEvents_KeyUpEventHandler)System.Delegate.Combine(h2, value);
-					h = System.Threading.Interlocked.CompareExchange(ref this.keyUpHandler, h3, h2);
-				} while (((object)h != (object)h2));
+					expected = current;
+					_DMdrawCncEvents_KeyUpEventHandler updated = (_DMdrawCncEvents_KeyUpEventHandler)System.Delegate.Combine(expected, value);
+					current = System.Threading.Interlocked.CompareExchange(ref this.keyUpHandler, updated, expected);
+				} while (((object)current != (object)expected));
 			}
 			remove
 			{
-				_DMdrawCncEvents_KeyUpEventHandler h = this.keyUpHandler;
-				_DMdrawCncEvents_KeyUpEventHandler h2;
+				_DMdrawCncEvents_KeyUpEventHandler current = this.keyUpHandler;
+				_DMdrawCncEvents_KeyUpEventHandler expected;
 				do {
-					h2 = h;
-					_DMdrawCncEvents_KeyUpEventHandler h3 = (_DMdrawCncEvents_KeyUpEventHandler)System.Delegate.Remove(h2, value);
-					h = System.Threading.Interlocked.CompareExchange(ref this.keyUpHandler, h3, h2);
-				} while (((object)h != (object)h2));
+					expected = current;
+					_DMdrawCncEvents_KeyUpEventHandler updated = (_DMdrawCncEvents_KeyUpEventHandler)System.Delegate.Remove(expected, value);
+					current = System.Threading.Interlocked.CompareExchange(ref this.keyUpHandler, updated, expected);
+				} while (((object)current != (object)expected));
 			}
 		}
 		
@@ -753,23 +753,23 @@ namespace AxMDRAWCNCLib
 		{
 			add
 			{
-				System.EventHandler h = dblClickHandler;
-				System.EventHandler h2;
+				System.EventHandler current = dblClickHandler;
+				System.EventHandler expected;
 				do {
-					h2 = h;
-					System.EventHandler h3 = (System.EventHandler)System.Delegate.Combine(h2, value);
-					h = System.Threading.Interlocked.CompareExchange(ref dblClickHandler, h3, h2);
-				} while (((object)h != (object)h2));
+					expected = current;
+					System.EventHandler updated = (System.EventHandler)System.Delegate.Combine(expected, value);
+					current = System.Threading.Interlocked.CompareExchange(ref dblClickHandler, updated, expected);
+				} while (((object)current != (object)expected));
 			}
 			remove
 			{
-				System.EventHandler h = dblClickHandler;
-				System.EventHandler h2;
+				System.EventHandler current = dblClickHandler;
+				System.EventHandler expected;
 				do {
-					h2 = h;
-					System.EventHandler h3 = (System.EventHandler)System.Delegate.Remove(h2, value);
-					h = System.Threading.Interlocked.CompareExchange(ref dblClickHandler, h3, h2);
-				} while (((object)h != (object)h2));
+					expected = current;
+					System.EventHandler updated = (System.EventHandler)System.Delegate.Remove(expected, value);
+					current = System.Threading.Interlocked.CompareExchange(ref dblClickHandler, updated, expected);
+				} while (((object)current != (object)expected));
 			}
 		}
 		
@@ -777,23 +777,23 @@ namespace AxMDRAWCNCLib
 		{
 			add
 			{
-				_DMdrawCncEvents_DoEventOKEventHandler h = doEventOKHandler;
-				_DMdrawCncEvents_DoEventOKEventHandler h2;
+				_DMdrawCncEvents_DoEventOKEventHandler current = doEventOKHandler;
+				_DMdrawCncEvents_DoEventOKEventHandler expected;
 				do {
-					h2 = h;
-					_DMdrawCncEvents_DoEventOKEventHandler h3 = (_DMdrawCncEvents_DoEventOKEventHandler)System.Delegate.Combine(h2, value);
-					h = System.Threading.Interlocked.CompareExchange(ref doEventOKHandler, h3, h2);
-				} while (((object)h != (object)h2));
+					expected = current;
+					_DMdrawCncEvents_DoEventOKEventHandler updated = (_DMdrawCncEvents_DoEventOKEventHandler)System.Delegate.Combine(expected, value);
+					current = System.Threading.Interlocked.CompareExchange(ref doEventOKHandler, updated, expected);
+				} while (((object)current != (object)expected));
 			}
 			remove
 			{
-				_DMdrawCncEvents_DoEventOKEventHandler h = doEventOKHandler;
-				_DMdrawCncEvents_DoEventOKEventHandler h2;
+				_DMdrawCncEvents_DoEventOKEventHandler current = doEventOKHandler;
+				_DMdrawCncEvents_DoEventOKEventHandler expected;
 				do {
-					h2 = h;
-					_DMdrawCncEvents_DoEventOKEventHandler h3 = (_DMdrawCncEvents_DoEventOKEventHandler)System.Delegate.Remove(h2, value);
-					h = System.Threading.Interlocked.CompareExchange(ref doEventOKHandler, h3, h2);
-				} while (((object)h != (object)h2));
+					expected = current;
+					_DMdrawCncEvents_DoEventOKEventHandler updated = (_DMdrawCncEvents_DoEventOKEventHandler)System.Delegate.Remove(expected, value);
+					current = System.Threading.Interlocked.CompareExchange(ref doEventOKHandler, updated, expected);
+				} while (((object)current != (object)expected));
 			}
 		}
 		
@@ -801,23 +801,23 @@ namespace AxMDRAWCNCLib
 		{
 			add
 			{
-				_DMdrawCncEvents_OpEventEventHandler h = opEventHandler;
-				_DMdrawCncEvents_OpEventEventHandler h2;
+				_DMdrawCncEvents_OpEventEventHandler current = opEventHandler;
+				_DMdrawCncEvents_OpEventEventHandler expected;
 				do {
-					h2 = h;
-					_DMdrawCncEvents_OpEventEventHandler h3 = (_DMdrawCncEvents_OpEventEventHandler)System.Delegate.Combine(h2, value);
-					h = System.Threading.Interlocked.CompareExchange(ref opEventHandler, h3, h2);
-				} while (((object)h != (object)h2));
+					expected = current;
+					_DMdrawCncEvents_OpEventEventHandler updated = (_DMdrawCncEvents_OpEventEventHandler)System.Delegate.Combine(expected, value);
+					current = System.Threading.Interlocked.CompareExchange(ref opEventHandler, updated, expected);
+				} while (((object)current != (object)expected));
 			}
 			remove
 			{
-				_DMdrawCncEvents_OpEventEventHandler h = opEventHandler;
-				_DMdrawCncEvents_OpEventEventHandler h2;
+				_DMdrawCncEvents_OpEventEventHandler current = opEventHandler;
+				_DMdrawCncEvents_OpEventEventHandler expected;
 				do {
-					h2 = h;
-					_DMdrawCncEvents_OpEventEventHandler h3 = (_DMdrawCncEvents_OpEventEventHandler)System.Delegate.Remove(h2, value);
-					h = System.Threading.Interlocked.CompareExchange(ref opEventHandler, h3, h2);
-				} while (((object)h != (object)h2));
+					expected = current;
+					_DMdrawCncEvents_OpEventEventHandler updated = (_DMdrawCncEvents_OpEventEventHandler)System.Delegate.Remove(expected, value);
+					current = System.Threading.Interlocked.CompareExchange(ref opEventHandler, updated, expected);
+				} while (((object)current != (object)expected));
 			}
 		}
 	}

@@ -322,8 +322,6 @@ namespace MDRAWCNCLib
                 }
                 MDRAWCNCLib._DMdrawCncEvents_SinkHelper tempSinkHelper = new MDRAWCNCLib._DMdrawCncEvents_SinkHelper();
                 int tempCookie = 0;
-                // The cookie starts at 0 only to satisfy definite assignment; Advise assigns it
-                // through the out parameter before it is stored.
                 this.m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
                 tempSinkHelper.m_dwCookie = tempCookie;
                 tempSinkHelper.m_KeyDownDelegate = handler;

@@ -99,100 +99,100 @@ namespace MDRAWCNCLib {
         }
 
         public void DoEventOK(
-            System.String eventName,
-            System.String eventData)
+            System.String cmd_name,
+            System.String cmd_msg)
         {
             if (m_DoEventOKDelegate != null)
-                m_DoEventOKDelegate(eventName, eventData);
+                m_DoEventOKDelegate(cmd_name, cmd_msg);
         }
 
         public void OpEvent(
-            System.Int32 opCode,
-            System.String text,
+            System.Int32 objID,
+            System.String opname,
             System.Int16 state)
         {
             if (m_OpEventDelegate != null)
-                m_OpEventDelegate(opCode, text, state);
+                m_OpEventDelegate(objID, opname, state);
         }
 
         public void AcceleratorKey(
-            System.String keyName,
+            System.String ctrlKey,
             System.Int32 keyCode,
-            System.Int16 shift)
+            System.Int16 flag)
         {
             if (m_AcceleratorKeyDelegate != null)
-                m_AcceleratorKeyDelegate(keyName, keyCode, shift);
+                m_AcceleratorKeyDelegate(ctrlKey, keyCode, flag);
         }
 
         public void DragEnterEx(
-            System.Double x,
-            System.Double y,
-            System.Int32 state)
+            System.Double ptx,
+            System.Double pty,
+            System.Int32 dwKeyState)
         {
             if (m_DragEnterExDelegate != null)
-                m_DragEnterExDelegate(x, y, state);
+                m_DragEnterExDelegate(ptx, pty, dwKeyState);
         }
 
         public void DragOverEx(
-            System.Double x,
-            System.Double y,
-            System.Int32 state)
+            System.Double ptx,
+            System.Double pty,
+            System.Int32 dwKeyState)
         {
             if (m_DragOverExDelegate != null)
-                m_DragOverExDelegate(x, y, state);
+                m_DragOverExDelegate(ptx, pty, dwKeyState);
         }
 
         public void DragLeaveEx(
-            System.Double x,
-            System.Double y,
-            System.Int32 state)
+            System.Double ptx,
+            System.Double pty,
+            System.Int32 dwKeyState)
         {
             if (m_DragLeaveExDelegate != null)
-                m_DragLeaveExDelegate(x, y, state);
+                m_DragLeaveExDelegate(ptx, pty, dwKeyState);
         }
 
         public void DragDropEx(
-            System.Double x,
-            System.Double y)
+            System.Double ptx,
+            System.Double pty)
         {
             if (m_DragDropExDelegate != null)
-                m_DragDropExDelegate(x, y);
+                m_DragDropExDelegate(ptx, pty);
         }
 
         public void BeforeSave(
-            System.String fileName,
-            System.Int32 format)
+            System.String fname,
+            System.Int32 flag)
         {
             if (m_BeforeSaveDelegate != null)
-                m_BeforeSaveDelegate(fileName, format);
+                m_BeforeSaveDelegate(fname, flag);
         }
 
         public void AfterSave(
-            System.String fileName,
-            System.Int32 format)
+            System.String fname,
+            System.Int32 flag)
         {
             if (m_AfterSaveDelegate != null)
-                m_AfterSaveDelegate(fileName, format);
+                m_AfterSaveDelegate(fname, flag);
         }
 
         public void GetNcData(
-            System.Int32 index,
-            System.Double x,
-            System.Double y,
-            System.Double z,
-            System.Double angle,
-            System.Int32 mode,
+            System.Int32 objID,
+            System.Double pt0x,
+            System.Double pt0y,
+            System.Double pt1x,
+            System.Double pt2x,
+            System.Int32 color,
             System.Int16 flag)
         {
             if (m_GetNcDataDelegate != null)
-                m_GetNcDataDelegate(index, x, y, z, angle, mode, flag);
+                m_GetNcDataDelegate(objID, pt0x, pt0y, pt1x, pt2x, color, flag);
         }
 
         public void DeleteQuaer(
-            ref System.Int32 handle)
+            ref System.Int32 user_answer)
         {
             if (m_DeleteQuaerDelegate != null)
-                m_DeleteQuaerDelegate(ref handle);
+                m_DeleteQuaerDelegate(ref user_answer);
         }
 
         public void MenuEvent(
@@ -212,12 +212,12 @@ namespace MDRAWCNCLib {
 
         public void AfterMouseUp(
             System.Int16 button,
-            System.Int32 x,
-            System.Int32 y,
-            System.Int16 shift)
+            System.Int32 px,
+            System.Int32 py,
+            System.Int16 nflag)
         {
             if (m_AfterMouseUpDelegate != null)
-                m_AfterMouseUpDelegate(button, x, y, shift);
+                m_AfterMouseUpDelegate(button, px, py, nflag);
         }
 
         public void AfterDraw(
@@ -228,49 +228,49 @@ namespace MDRAWCNCLib {
         }
 
         public void PostPrint(
-            System.Int32 hdc,
-            System.Double scale,
-            System.Double x,
-            System.Double y,
-            System.Double angle)
+            System.Int32 printDC,
+            System.Double transScale,
+            System.Double transX,
+            System.Double transY,
+            System.Double transZ)
         {
             if (m_PostPrintDelegate != null)
-                m_PostPrintDelegate(hdc, scale, x, y, angle);
+                m_PostPrintDelegate(printDC, transScale, transX, transY, transZ);
         }
 
         public void PostPrintEmpty(
-            System.Int32 hdc,
-            System.Double scale,
-            System.Int32 left,
-            System.Int32 top,
-            System.Int32 right,
-            System.Int32 bottom,
-            System.Int32 width,
-            System.Int32 height)
+            System.Int32 printDC,
+            System.Double paperScale,
+            System.Int32 rectLeft,
+            System.Int32 rectTop,
+            System.Int32 rectWidth,
+            System.Int32 rectHeight,
+            System.Int32 printerDpiX,
+            System.Int32 printerDpiY)
         {
             if (m_PostPrintEmptyDelegate != null)
-                m_PostPrintEmptyDelegate(hdc, scale, left, top, right, bottom, width, height);
+                m_PostPrintEmptyDelegate(printDC, paperScale, rectLeft, rectTop, rectWidth, rectHeight, printerDpiX, printerDpiY);
         }
 
         public void MouseWheelEX(
-            System.Int32 flags,
-            System.Int16 delta,
+            System.Int32 nFlags,
+            System.Int16 zDelta,
             System.Int32 x,
             System.Int32 y,
-            ref System.Int32 handled)
+            ref System.Int32 isCancel)
         {
             if (m_MouseWheelEXDelegate != null)
-                m_MouseWheelEXDelegate(flags, delta, x, y, ref handled);
+                m_MouseWheelEXDelegate(nFlags, zDelta, x, y, ref isCancel);
         }
 
         public void AfterMouseDown(
             System.Int32 button,
-            System.Int32 shift,
             System.Int32 x,
-            System.Int32 y)
+            System.Int32 y,
+            System.Int32 flag)
         {
             if (m_AfterMouseDownDelegate != null)
-                m_AfterMouseDownDelegate(button, shift, x, y);
+                m_AfterMouseDownDelegate(button, x, y, flag);
         }
 
         internal _DMdrawCncEvents_SinkHelper()
