@@ -325,7 +325,7 @@ namespace AxMDRAWCNCLib
 
         public short AddObjectToSelectList(int obj_id, short is_redraw)
         {
-            this.objs.Where(o => obj_id == -1 || o.Id == obj_id).ToList().ForEach(o => o.Sel = true);
+            this.objs.Where(o => obj_id == (int)CONST.ID_ALL || o.Id == obj_id).ToList().ForEach(o => o.Sel = true);
             this.Invalidate();
             return 1;
         }
@@ -355,13 +355,13 @@ namespace AxMDRAWCNCLib
         public int GetLong(int object_id, LONG_OPTION item_id)
         {
             StandInObject o = this.Find(object_id);
-            switch (item_id.ToString())
+            switch (item_id)
             {
-                case "OP_GET_DRILL_OP":
+                case LONG_OPTION.OP_GET_DRILL_OP:
                     return o.Sel ? 2 : 0;
-                case "OP_GET_DRILL_INDEX":
+                case LONG_OPTION.OP_GET_DRILL_INDEX:
                     return this.objs.IndexOf(o);
-                case "OP_GET_DRILL_ID":
+                case LONG_OPTION.OP_GET_DRILL_ID:
                     return o.Type;
             }
             throw new NotImplementedException("GetLong " + item_id);
@@ -369,11 +369,11 @@ namespace AxMDRAWCNCLib
 
         public string GetString(int object_id, int item_id)
         {
-            switch (((STRING_OPTION)item_id).ToString())
+            switch ((STRING_OPTION)item_id)
             {
-                case "OP_GET_PRESET_NAME":
+                case STRING_OPTION.OP_GET_PRESET_NAME:
                     return this.Find(object_id).Preset;
-                case "OP_GET_ANDRIL_GROUP_NAME":
+                case STRING_OPTION.OP_GET_ANDRIL_GROUP_NAME:
                     return this.Find(object_id).Group;
             }
             throw new NotImplementedException("GetString " + item_id);
@@ -382,13 +382,13 @@ namespace AxMDRAWCNCLib
         public double GetReal(int object_id, REAL_OPTION item_id)
         {
             StandInObject o = this.Find(object_id);
-            switch (item_id.ToString())
+            switch (item_id)
             {
-                case "OP_GET_KNIFE_SIZE":
+                case REAL_OPTION.OP_GET_KNIFE_SIZE:
                     return o.D / 2;
-                case "OP_GET_DEEP":
+                case REAL_OPTION.OP_GET_DEEP:
                     return o.Depth;
-                case "OP_GET_Zpos":
+                case REAL_OPTION.OP_GET_Zpos:
                     return o.A.z;
             }
             throw new NotImplementedException("GetReal " + item_id);
