@@ -493,13 +493,13 @@ namespace CalroRel
         {
             // Uses the same id and name pair as toolStripButton8_Click, so the menu item and the
             // toolbar button select the same tool.
-            axMdrawCnc1.SetCurTool(-422, "直孔");
+            axMdrawCnc1.SetCurTool((int)MDRAWCNCLib.TOOL_OPTION.TOOL_CREATE_HOLE, "直孔");
         }
 
         private void 添加侧孔ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             // Same id and name pair as toolStripButton9_Click.
-            axMdrawCnc1.SetCurTool(-423, "侧孔");
+            axMdrawCnc1.SetCurTool((int)MDRAWCNCLib.TOOL_OPTION.TOOL_CREATE_SIDE_HOLE, "侧孔");
         }
 
         private void 开槽ToolStripMenuItem_Click(object sender, EventArgs e)
@@ -509,12 +509,12 @@ namespace CalroRel
 
         private void toolStripButton8_Click(object sender, EventArgs e)
         {
-            axMdrawCnc1.SetCurTool(-422, "直孔");
+            axMdrawCnc1.SetCurTool((int)MDRAWCNCLib.TOOL_OPTION.TOOL_CREATE_HOLE, "直孔");
         }
 
         private void toolStripButton9_Click(object sender, EventArgs e)
         {
-            axMdrawCnc1.SetCurTool(-423, "侧孔");
+            axMdrawCnc1.SetCurTool((int)MDRAWCNCLib.TOOL_OPTION.TOOL_CREATE_SIDE_HOLE, "侧孔");
         }
 
         private void 退出ToolStripMenuItem_Click(object sender, EventArgs e)

@@ -785,7 +785,7 @@ namespace CalroRel
 		void 添加槽ToolStripMenuItem_Click(object sender, EventArgs e)
 		{
 			// Switches the drawing control to its slot-adding tool.
-			axMdrawCnc1.SetCurTool(-424, "添加槽");
+			axMdrawCnc1.SetCurTool((int)MDRAWCNCLib.TOOL_OPTION.TOOL_CREATE_SLOT, "添加槽");
 		}
 
 		
