@@ -10,8 +10,8 @@ using Xunit;
 
 namespace CalroRel.Tests
 {
-    /// <summary>Jobs 9, 11 to 16, 19, 20 and 23: the drawing, its commands and the lists that follow it.</summary>
-    public class DrawingJobTests : IDisposable
+    /// <summary>The drawing, its commands and the lists that follow it.</summary>
+    public class DrawingTests : IDisposable
     {
         const string Hole = "100,50,50,18,50,50,18,5,12,T1,G1", Slot = "800,100,100,3,300,100,18,6,8,T2,G2";
         readonly TestForm f = new TestForm();
@@ -67,7 +67,7 @@ namespace CalroRel.Tests
             typeof(ToolStripItem).GetMethod("OnMouseUp", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f.Get<ToolStripItem>(item), new object[] { new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0) });
 
         [Fact]
-        public void Job9_NewSaveToolbarNewAndCreateBan()
+        public void NewSaveToolbarNewAndCreateBan()
         {
             string ban = Board(Hole);
             File.WriteAllText(ban, "x");
@@ -98,7 +98,7 @@ namespace CalroRel.Tests
         }
 
         [Fact]
-        public void Job11_ViewCommandsReachTheControl()
+        public void ViewCommandsReachTheControl()
         {
             Sends("显示平移ToolStripMenuItem", ax => ax.ClickButton(BUTTON_OPTION.CmdPan));
             Sends("toolStripButton14", ax => ax.ClickButton(BUTTON_OPTION.CmdPan));
@@ -112,7 +112,7 @@ namespace CalroRel.Tests
         }
 
         [Fact]
-        public void Job12_CadToolsReachTheControl()
+        public void CadToolsReachTheControl()
         {
             Sends("点ToolStripMenuItem", ax => ax.ClickButton(BUTTON_OPTION.ID_BTN_CAD_POINT));
             Same(() => MouseUp("线段ToolStripMenuItem"), ax => ax.ClickButton(BUTTON_OPTION.ID_BTN_CAD_LINE));
@@ -134,11 +134,11 @@ namespace CalroRel.Tests
             Sends("延伸ToolStripMenuItem", ax => ax.ClickButton(BUTTON_OPTION.ID_BTN_CAD_EXTEND));
             Sends("重设原点ToolStripMenuItem", ax => ax.SetCurTool(-201, "reset_origin"));
             Sends("ToolStripMenuItemSelect", ax => ax.SetTool(BUTTON_OPTION.BUTTON_SELECT, "选择工具"));
-            Sends("ToolStripMenuItem1Rectselect", ax => ax.SetCurTool(-421, "框选择工具"));
+            Sends("ToolStripMenuItem1Rectselect", ax => ax.SetCurTool((int)TOOL_OPTION.TOOL_RECT_SELECT, "框选择工具"));
         }
 
         [Fact]
-        public void Job12_SelectAllCopyPasteAndDeleteShowInTheHoleList()
+        public void SelectAllCopyPasteAndDeleteShowInTheHoleList()
         {
             Board(Hole, Slot);
             f.Click("ToolStripMenuItemSelectall");
@@ -154,7 +154,7 @@ namespace CalroRel.Tests
         }
 
         [Fact]
-        public void Job13_DimensionCommandsReachTheControl()
+        public void DimensionCommandsReachTheControl()
         {
             Sends("转角尺寸ToolStripMenuItem", ax => ax.ClickButton(BUTTON_OPTION.ID_BTN_CAD_CORNER));
             Sends("toolStripMenuItem_dim0", ax => ax.ClickButton(BUTTON_OPTION.ID_BTN_CAD_CORNER));
@@ -165,15 +165,15 @@ namespace CalroRel.Tests
             Sends("toolStripButton_autodim", ax => ax.Run("AutoDim", ""));
         }
 
-        /// <summary>Also issue 6 item 5: a slot row's start point keeps its own z.</summary>
+        /// <summary>A slot row's start point keeps its own z.</summary>
         [Fact]
-        public void Job14_HoleToolsAndTheListsFollowTheControl()
+        public void HoleToolsAndTheListsFollowTheControl()
         {
-            Sends("添加直孔ToolStripMenuItem", ax => ax.SetCurTool(-422, "直孔"));
-            Sends("toolStripButton8", ax => ax.SetCurTool(-422, "直孔"));
-            Sends("添加侧孔ToolStripMenuItem", ax => ax.SetCurTool(-423, "侧孔"));
-            Sends("toolStripButton9", ax => ax.SetCurTool(-423, "侧孔"));
-            Sends("添加槽ToolStripMenuItem", ax => ax.SetCurTool(-424, "添加槽"));
+            Sends("添加直孔ToolStripMenuItem", ax => ax.SetCurTool((int)TOOL_OPTION.TOOL_CREATE_HOLE, "直孔"));
+            Sends("toolStripButton8", ax => ax.SetCurTool((int)TOOL_OPTION.TOOL_CREATE_HOLE, "直孔"));
+            Sends("添加侧孔ToolStripMenuItem", ax => ax.SetCurTool((int)TOOL_OPTION.TOOL_CREATE_SIDE_HOLE, "侧孔"));
+            Sends("toolStripButton9", ax => ax.SetCurTool((int)TOOL_OPTION.TOOL_CREATE_SIDE_HOLE, "侧孔"));
+            Sends("添加槽ToolStripMenuItem", ax => ax.SetCurTool((int)TOOL_OPTION.TOOL_CREATE_SLOT, "添加槽"));
 
             Board(Hole, Slot);
             Assert.Equal((1, 1), (Holes.Items.Count, Slots.Items.Count));
@@ -192,7 +192,7 @@ namespace CalroRel.Tests
         }
 
         [Fact]
-        public void Job14_LeftClickRefreshesTheListAndRightClickOpensTheMenu()
+        public void LeftClickRefreshesTheListAndRightClickOpensTheMenu()
         {
             Board(Hole);
             f.Click("ToolStripMenuItemSelectall");
@@ -218,7 +218,7 @@ namespace CalroRel.Tests
         }
 
         [Fact]
-        public void Job15_BoardTurnsAndFlips()
+        public void BoardTurnsAndFlips()
         {
             Board(Hole);
             foreach (var (item, at) in new[] { ("ToolStripMenuItem_Rotate90L", "X350.0  Y50.0"), ("ToolStripMenuItem_Rotate90R", "X50.0  Y50.0"),
@@ -231,7 +231,7 @@ namespace CalroRel.Tests
         }
 
         [Fact]
-        public void Job16_ExitDirectionIsKeptByTheControl()
+        public void ExitDirectionIsKeptByTheControl()
         {
             try
             {
@@ -249,7 +249,7 @@ namespace CalroRel.Tests
         }
 
         [Fact]
-        public void Job19_WorkModeAndNormalLayoutsAndEscape()
+        public void WorkModeAndNormalLayoutsAndEscape()
         {
             var menu = f.Get<MenuStrip>("menuStrip1");
             f.Click("toolStripMenuItem_viewmode");
@@ -269,7 +269,7 @@ namespace CalroRel.Tests
         }
 
         [Fact]
-        public void Job20_TheControlMovesWithTheMainTabAndThePathTabTurnsSimulationOn()
+        public void TheControlMovesWithTheMainTabAndThePathTabTurnsSimulationOn()
         {
             var tabs = f.Get<TabControl>("tabControl_main");
             IntPtr shown = tabs.Handle;
@@ -288,7 +288,7 @@ namespace CalroRel.Tests
         }
 
         [Fact]
-        public void Job23_StatusBarShowsTheDrawingPointUnderTheMouse()
+        public void StatusBarShowsTheDrawingPointUnderTheMouse()
         {
             Input("OnMouseMove", new MouseEventArgs(MouseButtons.None, 0, 110, Ax.Controls[0].Height - 60, 0));
             Assert.Equal("X:100.00 Y:50.00", f.Get<ToolStripStatusLabel>("toolStripStatusLabel2").Text);

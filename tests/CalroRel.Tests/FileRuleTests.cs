@@ -7,7 +7,7 @@ using Xunit;
 
 namespace CalroRel.Tests
 {
-    /// <summary>The rules the file jobs rest on: the folder listing's fields, the recent list, the column sort.</summary>
+    /// <summary>The rules the file features rest on: the folder listing's fields, the recent list, the column sort.</summary>
     public class FileRuleTests
     {
         [Fact]

@@ -9,14 +9,14 @@ using Xunit;
 
 namespace CalroRel.Tests
 {
-    /// <summary>One test a file job of PLAN.md; a job whose only entry is a modal dialog starts behind it.</summary>
-    public class FileJobTests
+    /// <summary>The file features; where a feature's only entry is a modal dialog, the test starts behind it.</summary>
+    public class FileTests
     {
 
         static string[] Cells(ListViewItem row, int from, int count) => row.SubItems.Cast<ListViewItem.ListViewSubItem>().Skip(from).Take(count).Select(s => s.Text).ToArray();
 
         [Fact]
-        public void Job2OpenedFileShowsInTitleStatusBarAndRecentSetting()
+        public void OpenedFileShowsInTitleStatusBarAndRecentSetting()
         {
             string ban = TestForm.WriteBan(TestForm.TempDir(), "a");
             using (var form = new TestForm())
@@ -33,7 +33,7 @@ namespace CalroRel.Tests
         }
 
         [Fact]
-        public void Job3YuanfangAnalysisListsTheHolesAndSlots()
+        public void YuanfangAnalysisListsTheHolesAndSlots()
         {
             string ban = TestForm.WriteBan(TestForm.TempDir(), "door");
             using (var form = new TestForm())
@@ -50,7 +50,7 @@ namespace CalroRel.Tests
         }
 
         [Fact]
-        public void Job4BoardFolderListsItsBoardsAndMarksTheOnesWithNcCode()
+        public void BoardFolderListsItsBoardsAndMarksTheOnesWithNcCode()
         {
             string dir = TestForm.TempDir();
             TestForm.WriteBan(dir, "a");
@@ -73,7 +73,7 @@ namespace CalroRel.Tests
         }
 
         [Fact]
-        public void Job4MprFolderListsItsMprFilesAndBoards()
+        public void MprFolderListsItsMprFilesAndBoards()
         {
             string dir = TestForm.TempDir();
             File.WriteAllText(dir + "a.mpr", "");
@@ -88,7 +88,7 @@ namespace CalroRel.Tests
         }
 
         [Fact]
-        public void Job5PickedBoardOpensIsAnalysedAndHighlighted()
+        public void PickedBoardOpensIsAnalysedAndHighlighted()
         {
             string dir = TestForm.TempDir();
             TestForm.WriteBan(dir, "a");
@@ -118,7 +118,7 @@ namespace CalroRel.Tests
         }
 
         [Fact]
-        public void Job6F5MakesNcCodeReplacesTheFixedFileStartsThePlcAndListsTheCode()
+        public void F5MakesNcCodeReplacesTheFixedFileStartsThePlcAndListsTheCode()
         {
             string dir = TestForm.TempDir();
             string ban = TestForm.WriteBan(dir, "a");
@@ -150,7 +150,7 @@ namespace CalroRel.Tests
         }
 
         [Fact]
-        public void Job8NcListClearEmptiesTheMadeCode()
+        public void NcListClearEmptiesTheMadeCode()
         {
             string dir = TestForm.TempDir();
             string ban = TestForm.WriteBan(dir, "a");
@@ -167,7 +167,7 @@ namespace CalroRel.Tests
         }
 
         [Fact]
-        public void Job10RecentItemOpensItsFileMovesToTheFrontAndIsKeptAcrossRuns()
+        public void RecentItemOpensItsFileMovesToTheFrontAndIsKeptAcrossRuns()
         {
             string ban = TestForm.WriteBan(TestForm.TempDir(), "a");
             Settings.Default.RecentlyFname0 = "/boards/x.ban";

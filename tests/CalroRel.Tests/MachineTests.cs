@@ -10,7 +10,7 @@ using Xunit;
 
 namespace CalroRel.Tests
 {
-    public class MachineJobTests
+    public class MachineTests
     {
         /// <summary>Boards in a fresh current folder; the NC code goes to another folder.</summary>
         static string Boards(TestForm f, params string[] names)
@@ -195,7 +195,7 @@ namespace CalroRel.Tests
         }
 
         [Fact]
-        public void Job24DemoTimedEndClosesAndSavesTheFolderColumnWidthsAndRecentList()
+        public void DemoTimedEndClosesAndSavesTheFolderColumnWidthsAndRecentList()
         {
             try
             {
