@@ -18,9 +18,9 @@ namespace CalroRel
             textBox_name.Text = cnc.Run("GetCncMachineInfo", "Name");
             textBox_code.Text = cnc.Run("GetCncMachineInfo", "Code");
             // Machine real 25 is the exit direction: 0 front, 1 back, 2 auto.
-            string flag = cnc.Run("GetMachineReal", "25").Trim();
-            if (flag == "0" || flag == "1" || flag == "2")
-                comboBox_exit.SelectedIndex = int.Parse(flag);
+            string exit_dir = cnc.Run("GetMachineReal", "25").Trim();
+            if (exit_dir == "0" || exit_dir == "1" || exit_dir == "2")
+                comboBox_exit.SelectedIndex = int.Parse(exit_dir);
         }
 
         private void button_ok_Click(object sender, EventArgs e)

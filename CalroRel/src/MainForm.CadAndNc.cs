@@ -157,10 +157,10 @@ namespace CalroRel
 				temp_fname = this.axMdrawCnc1.Run("cnc::auto_anslysis_export_nccode", "");
 				//update the file color
 				int items_count = this.FnameListView1.Items.Count;
-				string src_fname1 = System.IO.Path.GetFileName(src_fname);
+				string src_name = System.IO.Path.GetFileName(src_fname);
 				for(int i =0; i < items_count; i++)
 				{
-					if(this.FnameListView1.Items[i].SubItems[0].Text == src_fname1)
+					if(this.FnameListView1.Items[i].SubItems[0].Text == src_name)
 					{
 						this.FnameListView1.Items[i].ForeColor = System.Drawing.Color.DarkMagenta;
 					}
@@ -433,7 +433,7 @@ namespace CalroRel
 
         private void 阵列ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            axMdrawCnc1.ClickButton(MDRAWCNCLib.BUTTON_OPTION.ID_BTN_ARRAY); ;
+            axMdrawCnc1.ClickButton(MDRAWCNCLib.BUTTON_OPTION.ID_BTN_ARRAY);
         }
 
         private void 修剪ToolStripMenuItem_Click(object sender, EventArgs e)
@@ -537,8 +537,8 @@ namespace CalroRel
 
         private void toolStripButton5_Click(object sender, EventArgs e)
         {
-            AboutBox1 aboutmic = new AboutBox1();
-            aboutmic.ShowDialog();
+            AboutBox1 about_dlg = new AboutBox1();
+            about_dlg.ShowDialog();
         }
 
         private void splitContainer1_Panel1_Paint(object sender, PaintEventArgs e)
@@ -595,11 +595,9 @@ namespace CalroRel
         /// </summary>
         protected override void WndProc(ref Message m)
         {
-            int message = 0;
             if (m.Msg == 786)
             {
-                message = (int)m.LParam;
-                switch (message)
+                switch ((int)m.LParam)
                 {
                     case 0x700000:
                     case 0x730000:
@@ -762,7 +760,7 @@ namespace CalroRel
 			}
 			else if(e.opname == "slot_info_val")
 			{
-				int index	= (int)axMdrawCnc1.GetLong(e.objID, MDRAWCNCLib.LONG_OPTION.OP_GET_DRILL_INDEX);
+				int index	= axMdrawCnc1.GetLong(e.objID, MDRAWCNCLib.LONG_OPTION.OP_GET_DRILL_INDEX);
 				string p_name = axMdrawCnc1.GetString(e.objID, (int)MDRAWCNCLib.STRING_OPTION.OP_GET_PRESET_NAME);
 				// The knife size read from the control is doubled for display: 3 becomes "6".
 				double bit_len = axMdrawCnc1.GetReal(e.objID, MDRAWCNCLib.REAL_OPTION.OP_GET_KNIFE_SIZE) * 2;
@@ -781,7 +779,7 @@ namespace CalroRel
 				sub_items[0] = (this.listView_slot.Items.Count + 1).ToString();
 				sub_items[1] = bit_len.ToString();
 				sub_items[3] = dep_d.ToString();
-				sub_items[4] = (pos_z).ToString();
+				sub_items[4] = pos_z.ToString();
 				// The start point's X and Y are formatted with one decimal, and the Z value is
 				// rounded to two places.
 				sub_items[6] =pt1.x.ToString("0.0") + "," 
@@ -804,8 +802,8 @@ namespace CalroRel
 			}
 			else if(e.opname == "hole_info_val")
 			{
-                int hole_id = (int)axMdrawCnc1.GetLong(e.objID, MDRAWCNCLib.LONG_OPTION.OP_GET_DRILL_ID);
-				int index	= (int)axMdrawCnc1.GetLong(e.objID, MDRAWCNCLib.LONG_OPTION.OP_GET_DRILL_INDEX);
+                int hole_id = axMdrawCnc1.GetLong(e.objID, MDRAWCNCLib.LONG_OPTION.OP_GET_DRILL_ID);
+				int index	= axMdrawCnc1.GetLong(e.objID, MDRAWCNCLib.LONG_OPTION.OP_GET_DRILL_INDEX);
                 string p_name = axMdrawCnc1.GetString(e.objID, (int)MDRAWCNCLib.STRING_OPTION.OP_GET_PRESET_NAME);
                 double bit_len = axMdrawCnc1.GetReal(e.objID, MDRAWCNCLib.REAL_OPTION.OP_GET_KNIFE_SIZE) * 2;
 
@@ -914,7 +912,7 @@ namespace CalroRel
 					string type = System.IO.Path.GetExtension(e.cmd_msg);
 					if(type == ".ingo")
 					{
-						this.m_data_type = CalroRel.MainForm.Ban_Data_Type.Ban;
+						this.m_data_type = Ban_Data_Type.Ban;
 					}
 				}
 				this.IDtoolStripStatusLabel.Text = System.IO.Path.GetFileName(e.cmd_msg);
@@ -988,7 +986,7 @@ namespace CalroRel
 				this.GcodeList.Items.Add(e.cmd_msg);
 				if(this.GcodeList.Items.Count > 2)
 				{
-                    this.GcodeList.SelectedIndex = (this.GcodeList.Items.Count - 1);
+                    this.GcodeList.SelectedIndex = this.GcodeList.Items.Count - 1;
 				}
 				this.GcodeList.Update();
 			}

@@ -93,8 +93,5 @@ namespace CalroRel
             base.Dispose(disposing);
         }
 
-        #region Windows Form Designer generated code
-        #endregion
-
     }
 }

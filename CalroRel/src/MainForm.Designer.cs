@@ -149,7 +149,7 @@ namespace CalroRel
             this.ToolStripMenuItem_OpenIngo = new ToolStripMenuItem();
             this.ToolStripMenuItem_Opencad = new ToolStripMenuItem();
             this.ToolStripMenuItem_OpenYuncheng = new ToolStripMenuItem();
-            this.dDDDDDToolStripMenuItem = new ToolStripMenuItem();
+            this.导出ToolStripMenuItem = new ToolStripMenuItem();
             this.ToolStripMenuItem_ExportNcfiles = new ToolStripMenuItem();
             this.toolStripSeparator9 = new ToolStripSeparator();
             this.ToolStripMenuItem_SaveCAD = new ToolStripMenuItem();
@@ -1431,7 +1431,7 @@ namespace CalroRel
             this.ToolStripMenuItem_Saveas,
             this.ToolStripMenuItem_OpenFile,
             this.导入板件文件ToolStripMenuItem,
-            this.dDDDDDToolStripMenuItem,
+            this.导出ToolStripMenuItem,
             this.toolStripSeparator2,
             this.最近文件0ToolStripMenuItem,
             this.toolStripSeparator1,
@@ -1543,16 +1543,16 @@ namespace CalroRel
             this.ToolStripMenuItem_OpenYuncheng.Size = new Size(358, 24);
             this.ToolStripMenuItem_OpenYuncheng.Text = "导入云承XML文件";
             // 
-            // dDDDDDToolStripMenuItem
+            // 导出ToolStripMenuItem
             // 
-            this.dDDDDDToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[] {
+            this.导出ToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[] {
             this.ToolStripMenuItem_ExportNcfiles,
             this.toolStripSeparator9,
             this.ToolStripMenuItem_SaveCAD,
             this.ToolStripMenuItem_SaveNc});
-            this.dDDDDDToolStripMenuItem.Name = "dDDDDDToolStripMenuItem";
-            this.dDDDDDToolStripMenuItem.Size = new Size(168, 24);
-            this.dDDDDDToolStripMenuItem.Text = "导出";
+            this.导出ToolStripMenuItem.Name = "导出ToolStripMenuItem";
+            this.导出ToolStripMenuItem.Size = new Size(168, 24);
+            this.导出ToolStripMenuItem.Text = "导出";
             // 
             // ToolStripMenuItem_ExportNcfiles
             // 

@@ -333,7 +333,7 @@ namespace CalroRel
 				}
 				catch (Exception e1)
 				{
-					MessageBox.Show(e1.Message.ToString());
+					MessageBox.Show(e1.Message);
 				}
 				finally
 				{
@@ -542,17 +542,17 @@ namespace CalroRel
 			m_cur_path = Properties.Settings.Default.CurrentPathName;
 
 			// 读取出板方向
-			string flag = axMdrawCnc1.Run("GetMachineReal", "25");
-			flag = flag.Trim();
-			if (flag == "0")
+			string exit_dir = axMdrawCnc1.Run("GetMachineReal", "25");
+			exit_dir = exit_dir.Trim();
+			if (exit_dir == "0")
 			{
 				toolStripSplitButton_exitban.Text = "出板方向:前出";
 			}
-			else if (flag == "1")
+			else if (exit_dir == "1")
 			{
 				toolStripSplitButton_exitban.Text = "出板方向:后出";
 			}
-			else if (flag == "2")
+			else if (exit_dir == "2")
 			{
 				toolStripSplitButton_exitban.Text = "出板方向:自动";
 			}
@@ -807,11 +807,11 @@ namespace CalroRel
 		
 		void axMdrawCnc1_KeyDownEvent(object sender, AxMDRAWCNCLib._DMdrawCncEvents_KeyDownEvent e)
 		{
-			// Key code 27 is Escape; in compact mode it restores the full layout in the same way
-			// as the view-mode handler.
+			// On Escape, compact mode restores the full layout in the same way as the view-mode
+			// handler.
 			int ch = e.keyCode;
 
-			if (ch == 27)
+			if (ch == (int)Keys.Escape)
 			{
 				// 处理退出整个屏的情况；
 				if (m_mode == 1)

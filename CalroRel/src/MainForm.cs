@@ -147,7 +147,7 @@ namespace CalroRel
         private ToolStripMenuItem ToolStripMenuItem_OpenIngo;
         private ToolStripMenuItem ToolStripMenuItem_Opencad;
         private ToolStripMenuItem ToolStripMenuItem_OpenYuncheng;
-        private ToolStripMenuItem dDDDDDToolStripMenuItem;
+        private ToolStripMenuItem 导出ToolStripMenuItem;
         private ToolStripMenuItem ToolStripMenuItem_SaveCAD;
         private ToolStripMenuItem ToolStripMenuItem_SaveNc;
         private ToolStripSeparator toolStripSeparator2;
@@ -409,11 +409,11 @@ namespace CalroRel
 
         int m_cursel_item = -1;                 //当前选择序号
         /// <summary>
-        /// Stays -1 until a tool row is chosen.
+        /// The file-list row last made into NC code; -1 until one is.
         /// </summary>
         int m_curcut_item = -1;                 //当前刀具选择序号
         /// <summary>
-        /// -1 means no column is being edited.
+        /// The file-list column last sorted on; -1 until a header is clicked.
         /// </summary>
         int currentCol = -1;                    //当前编辑列名
         
@@ -439,10 +439,9 @@ namespace CalroRel
             init_data_type_list();
 
             this.Cursor = Cursors.WaitCursor;
-            // Sets SnapSet ids 4100 and 4101 to 1 on the drawing control before any file is
-            // opened.
-            axMdrawCnc1.SetSnap(4100, 1);
-            axMdrawCnc1.SetSnap(4101, 1);
+            // Turns the horizontal and vertical line snaps on before any file is opened.
+            axMdrawCnc1.SetSnap((int)MDRAWCNCLib.SNAP_OPTION.SNAP_LINE_HOR, 1);
+            axMdrawCnc1.SetSnap((int)MDRAWCNCLib.SNAP_OPTION.SNAP_LINE_VER, 1);
 
 
             // Turns off the Windows Forms cross-thread access check for the whole process, so
@@ -511,9 +510,6 @@ namespace CalroRel
         #region == 发送GCODE 指令集 ===================
         private void axMdrawCnc1_MouseMoveEvent(object sender, AxMDRAWCNCLib._DMdrawCncEvents_MouseMoveEvent e)
         {
-            float x, y;
-            x = e.x;
-            y = e.y;
             MDRAWCNCLib.AsPt pt = axMdrawCnc1.GetSnapPointEx();
             // Shows the control's snap point, not the raw mouse position, formatted to two
             // decimals. For example, x = 12.5 appears as X:12.50.
@@ -768,9 +764,9 @@ namespace CalroRel
         private void toolStripButton15_Click(object sender, EventArgs e)
         {
             // Only moves the state forward from Begin. In any other state the click does nothing.
-            if (m_cmd_no == CalroRel.MainForm.Cmd_Index_No.Begin)
+            if (m_cmd_no == Cmd_Index_No.Begin)
             {
-                m_cmd_no = CalroRel.MainForm.Cmd_Index_No.DrillSeting;
+                m_cmd_no = Cmd_Index_No.DrillSeting;
             }
         }
     }
